@@ -10,7 +10,8 @@ using System.Diagnostics;
 
 namespace Dynamics.AX.Application
 {
-    public class BBGTempKeyToRecId : XppObjectBase
+    [CompilerTypeAttribute(CompilerElementType.Class)]
+    public partial class BBGTempKeyToRecId : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_BBGTempKeyToRecIdId;

@@ -19,9 +19,9 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The <c>BBGUpdateCellContentsDataContract</c> class is the data contract class for updating the contents of a grid cell.
     /// </summary>
-    [DataContract, Dynamics.AX.Application.Attributes.DataContract]
+    [CompilerTypeAttribute(CompilerElementType.Class), DataContract, Dynamics.AX.Application.Attributes.DataContract]
     [Dynamics.AX.Application.Attributes.SuppressBPWarning("BPErrorClassNewNotProtected", "Setting the new method to protected will break the compilation or the runtime execution")]
-    public class BBGUpdateCellContentsDataContract : FormDataContract
+    public partial class BBGUpdateCellContentsDataContract : FormDataContract
     {
         /// <summary>
         /// Resolved once, from the class name, in the static constructor; handle returns it for
@@ -55,6 +55,16 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate postParmColumnKeyAEventHandler;
         public static XppPrePostDelegate preParmControlGuidAEventHandler;
         public static XppPrePostDelegate postParmControlGuidAEventHandler;
+        public static XppPrePostDelegate RowCurrentPreHandler;
+        public static XppPrePostDelegate RowCurrentPostHandler;
+        public static XppPrePostDelegate NewValuePreHandler;
+        public static XppPrePostDelegate NewValuePostHandler;
+        public static XppPrePostDelegate RowRecIdPreHandler;
+        public static XppPrePostDelegate RowRecIdPostHandler;
+        public static XppPrePostDelegate ColumnKeyPreHandler;
+        public static XppPrePostDelegate ColumnKeyPostHandler;
+        public static XppPrePostDelegate ControlGuidPreHandler;
+        public static XppPrePostDelegate ControlGuidPostHandler;
 
         [DebuggerHidden]
         public BBGUpdateCellContentsDataContract()
