@@ -58,6 +58,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         protected virtual bool __shouldCallNew(Type _type) => _type == typeof(XppObjectBase);
         public virtual int handle() => 0;
         public void @new() { }
+        protected virtual bool IsKernelObjectValid() => true;
+        public XppObjectBase VerifyKernelClass() => IsKernelObjectValid() ? this : null;
     }
 
     public delegate void XppPrePostDelegate(XppPrePostArgs _args);
@@ -97,6 +99,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static class XppExceptions
     {
-        public static void Throw(int _kind) => throw new XppException(_kind, Dynamics.AX.Application.Global.LastMessage);
+        public static void Throw(int _kind) => throw new XppException(_kind, Dynamics.AX.Application.Global.LastError);
     }
 }
