@@ -10,8 +10,8 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public delegate void FormDataSourceEventHandler(Dynamics.AX.Application.FormDataSource _sender, Dynamics.AX.Application.FormDataSourceEventArgs _e);
-    public delegate void FormEventHandler(Dynamics.AX.Application.xFormRun _sender, Dynamics.AX.Application.FormEventArgs _e);
+    public delegate void FormDataSourceEventHandler(global::Dynamics.AX.Application.FormDataSource _sender, global::Dynamics.AX.Application.FormDataSourceEventArgs _e);
+    public delegate void FormEventHandler(global::Dynamics.AX.Application.xFormRun _sender, global::Dynamics.AX.Application.FormEventArgs _e);
 }
 
 namespace Dynamics.AX.Application
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
 
     public class FormBuildDesign : FormBuildContainerControl { }
     public class FormBuildGroupControl : FormBuildContainerControl { }
-    public class FormBuildButtonControl : FormBuildControl { public int ToggleButton; }
+    public class FormBuildButtonControl : FormBuildControl { }
     public class FormBuildStaticTextControl : FormBuildControl { }
     public class FormBuildStringControl : FormBuildControl { }
     public class FormBuildComboBoxControl : FormBuildControl { }
@@ -113,6 +113,11 @@ namespace Dynamics.AX.Application
         public string name() => Build?.name() ?? "";
         public FormRun formRun() => (FormRun)Owner;
         public FormBuildControl build() => Build;
+        private int width, height;
+        public int widthMode() => width;
+        public int widthMode(int _mode) => width = _mode;
+        public int heightMode() => height;
+        public int heightMode(int _mode) => height = _mode;
     }
 
     public class FormButtonControl : FormControl
@@ -294,7 +299,7 @@ namespace Dynamics.AX.Application
         public void @new(xArgs _args)
         {
             formArgs = _args;
-            formDefinition = Forms.Find(_args.name()) ?? new Form { Name = _args.name() };
+            formDefinition = FormLibrary.Find(_args.name()) ?? new Form { Name = _args.name() };
         }
 
         public virtual int kernelhandle() => handle();
@@ -369,7 +374,7 @@ namespace Dynamics.AX.Application
     public class FormRun : xFormRun { }
 
     /// <summary>The forms that the host knows by name.</summary>
-    public static class Forms
+    public static class FormLibrary
     {
         private static readonly Dictionary<string, Form> forms = new Dictionary<string, Form>();
         public static void Register(Form _form) => forms[_form.Name] = _form;

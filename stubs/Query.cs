@@ -86,6 +86,7 @@ namespace Dynamics.AX.Application
 
         public void addOrderByField(int _fieldId, SortOrder _order = SortOrder.Ascending) => SortFields.Add((Table.Field(_fieldId), _order));
         public void sortClear() => SortFields.Clear();
+        public void clearRanges() => Ranges.Clear();
         public int table() => Table.Id;
 
         /// <summary>The rows that pass the ranges (ranges on one field are or'ed, on several and'ed), in sort order.</summary>

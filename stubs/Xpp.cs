@@ -12,8 +12,8 @@ namespace Microsoft.Dynamics.AX.XppExecutionTraces
 {
     public static class Microsoft_Dynamics_AX_XppExecutionTraces
     {
-        public static void WriteEventXppMethodEnter(string _file, string _method, int _line) { }
-        public static void WriteEventXppMethodExit(string _file, string _method, int _line) { }
+        public static void WriteEventXppMethodEnter(string _file, string _method, uint _line) { }
+        public static void WriteEventXppMethodExit(string _file, string _method, uint _line) { }
     }
 }
 
@@ -99,6 +99,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static class XppExceptions
     {
-        public static void Throw(int _kind) => throw new XppException(_kind, Dynamics.AX.Application.Global.LastError);
+        public static Exception Throw(int _kind) => new XppException(_kind, global::Dynamics.AX.Application.Global.LastError);
     }
 }

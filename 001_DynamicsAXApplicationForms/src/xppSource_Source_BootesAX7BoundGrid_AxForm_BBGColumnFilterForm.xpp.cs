@@ -13,6 +13,8 @@ namespace Dynamics.AX.Application.Forms
         protected FormStaticTextControl SortDescendingText;
         protected FormStringControl FilterString;
         protected FormComboBoxControl FilterComboBox;
+        protected FormButtonControl SortAscendingButtonControl;
+        protected FormButtonControl SortDescendingButtonControl;
         protected Form form;
         protected BBGColumnFilterForm element;
         private xArgs xArgs;
@@ -303,6 +305,19 @@ namespace Dynamics.AX.Application.Forms
                 FormBuildButtonControl formBuildButtonControl2 = null;
                 FormBuildButtonControl formBuildButtonControl3 = null;
                 formBuildDesign = form1.design();
+                formBuildGroupControl = formBuildDesign.addControl<FormBuildGroupControl>("SortAscendingGroup");
+                formBuildButtonControl = formBuildGroupControl.addControl<FormBuildButtonControl>("SortAscendingButton");
+                formBuildStaticTextControl = formBuildGroupControl.addControl<FormBuildStaticTextControl>("SortAscendingText");
+                formBuildGroupControl1 = formBuildDesign.addControl<FormBuildGroupControl>("SortDescendingGroup");
+                formBuildButtonControl1 = formBuildGroupControl1.addControl<FormBuildButtonControl>("SortDescendingButton");
+                formBuildStaticTextControl1 = formBuildGroupControl1.addControl<FormBuildStaticTextControl>("SortDescendingText");
+                formBuildStaticTextControl2 = formBuildDesign.addControl<FormBuildStaticTextControl>("FilterCaption");
+                formBuildGroupControl2 = formBuildDesign.addControl<FormBuildGroupControl>("FilterGroup");
+                formBuildStringControl = formBuildGroupControl2.addControl<FormBuildStringControl>("FilterString");
+                formBuildComboBoxControl = formBuildGroupControl2.addControl<FormBuildComboBoxControl>("FilterComboBox");
+                formBuildGroupControl3 = formBuildDesign.addControl<FormBuildGroupControl>("ButtonGroup");
+                formBuildButtonControl2 = formBuildGroupControl3.addControl<FormBuildButtonControl>("ApplyButton");
+                formBuildButtonControl3 = formBuildGroupControl3.addControl<FormBuildButtonControl>("ClearButton");
                 form = form1;
             }
             finally

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application;
 
 [CompilerType(CompilerElementType.Class)]
 [SuppressBPWarningAttribute("BPErrorClassNewNotProtected", "Setting the new method to protected will break the compilation or the runtime execution")]
-public class BBGColumn : FormCustomControlComponentBase
+public partial class BBGColumn : FormCustomControlComponentBase
 {
 	private const string SourceUri = "xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGColumn.xpp";
 

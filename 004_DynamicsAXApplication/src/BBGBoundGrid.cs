@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
 
 	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.AxClass)]
 	[Dynamics.AX.Application.Attributes.FormControlAttribute("BBGBoundGrid", "BBGBoundGrid", "BBGBoundGridBuild")]
-	public class BBGBoundGrid : Dynamics.AX.Application.FormTemplateContainerControl
+	public partial class BBGBoundGrid : Dynamics.AX.Application.FormTemplateContainerControl
 	{
 		/// <summary>
 		/// The ID of the current type, returned by the handle() method.

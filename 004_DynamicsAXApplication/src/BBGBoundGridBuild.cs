@@ -1,7 +1,7 @@
 namespace Dynamics.AX.Application
 {
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class), Dynamics.AX.Application.Attributes.FormDesignControlAttribute("Boötes AX7 Bound Grid")]
-    public class BBGBoundGridBuild : FormBuildContainerControl
+    public partial class BBGBoundGridBuild : FormBuildContainerControl
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_BBGBoundGridBuildId;

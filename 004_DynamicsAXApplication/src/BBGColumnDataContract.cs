@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     [System.Runtime.Serialization.DataContractAttribute()]
     [Dynamics.AX.Application.Attributes.DataContractAttribute()]
     [Dynamics.AX.Application.Attributes.SuppressBPWarningAttribute("BPErrorClassNewNotProtected", "Setting the new method to protected will break the compilation or the runtime execution")]
-    public class BBGColumnDataContract : FormDataContract
+    public partial class BBGColumnDataContract : FormDataContract
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_BBGColumnDataContractId;

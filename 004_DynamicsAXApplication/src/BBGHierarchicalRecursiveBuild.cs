@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The <c>BBGHierarchicalRecursiveBuild</c> class helper for constructing hierarchical structures for bound-to-grid/datacontrol-forms.
     /// </summary>
-    public class BBGHierarchicalRecursiveBuild
+    public partial class BBGHierarchicalRecursiveBuild
     {
         /// <summary>
         /// Starts empty and is read and written only through ParentField.
