@@ -119,8 +119,6 @@ namespace Dynamics.AX.Application
         public int values() => Values().Length;
         public int index2Value(int _index) => Values()[_index];
         public string index2Label(int _index) => enums[id - 1].labels[_index];
-        public string name() => enums[id - 1].name;
-        public string value2Label(int _value) => index2Label(Array.IndexOf(Values(), _value));
     }
 
     public class SysDictEnum : DictEnum { public SysDictEnum(int _enumId) : base(_enumId) { } }

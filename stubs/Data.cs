@@ -39,7 +39,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public static TableSchema Find(int _id) => tables.FirstOrDefault(t => t.Id == _id);
-        public static TableSchema Find(string _name) => tables.FirstOrDefault(t => t.Name == _name);
         public FieldSchema Field(string _name) => Fields.FirstOrDefault(f => string.Equals(f.Name, _name, StringComparison.OrdinalIgnoreCase));
         public FieldSchema Field(int _id) => Fields.FirstOrDefault(f => f.Id == _id);
 
@@ -107,7 +106,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         internal static Common FromRow(TableSchema _table, Dictionary<string, object> _row)
         {
-            Common record = _table.Name == nameof(SysUserInfo) ? new SysUserInfo() : new Common(_table);
+            Common record = new Common(_table);
             record.values = new Dictionary<string, object>(_row, StringComparer.OrdinalIgnoreCase);
             return record;
         }

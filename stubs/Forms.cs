@@ -327,13 +327,12 @@ namespace Dynamics.AX.Application
         {
             FormControl control;
             Type nested = GetType().GetNestedType(_build.name(), BindingFlags.NonPublic | BindingFlags.Public);
-            Type runtime = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
-                .FirstOrDefault(t => t.GetCustomAttribute<FormControlAttribute>()?.BuildClass == _build.GetType().Name);
             if (nested != null) { control = (FormControl)Activator.CreateInstance(nested, IntPtr.Zero, this); }
-            else if (runtime != null) { control = (FormControl)runtime.GetMethod("__createFormControl").Invoke(null, new object[] { _build, this }); }
             else
             {
-                control = _build switch
+                Type runtime = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
+                    .FirstOrDefault(t => t.GetCustomAttribute<FormControlAttribute>()?.BuildClass == _build.GetType().Name);
+                control = runtime != null ? (FormControl)runtime.GetMethod("__createFormControl").Invoke(null, new object[] { _build, this }) : _build switch
                 {
                     FormBuildButtonControl => new FormButtonControl(),
                     FormBuildStaticTextControl => new FormStaticTextControl(),
@@ -368,7 +367,6 @@ namespace Dynamics.AX.Application
         public void closeCancel() { isClosedCancel = true; close(); }
         public bool closedOk() => isClosedOk;
         public bool closedCancel() => isClosedCancel;
-        public bool closed() => isClosed;
     }
 
     public class FormRun : xFormRun { }

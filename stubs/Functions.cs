@@ -106,7 +106,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static class CastHelper
     {
-        public static string ObjectToString(object _value) => _value as string ?? PredefinedFunctions.ObjectToString(_value);
+        public static string ObjectToString(object _value) => PredefinedFunctions.ObjectToString(_value);
         public static int ObjectToInt(object _value) => _value == null ? 0 : Convert.ToInt32(_value, CultureInfo.InvariantCulture);
         public static long ObjectToInt64(object _value) => _value == null ? 0 : Convert.ToInt64(_value, CultureInfo.InvariantCulture);
         public static decimal ObjectToReal(object _value) => _value == null ? 0 : Convert.ToDecimal(_value, CultureInfo.InvariantCulture);
@@ -194,7 +194,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public readonly Types TypeId;
         public List(Types _type) { TypeId = _type; }
         public void addEnd(object _item) => items.Add(_item);
-        public void addStart(object _item) => items.Insert(0, _item);
         public int elements() => items.Count;
         public IEnumerator<object> GetEnumerator() => items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();

@@ -119,7 +119,6 @@ namespace Dynamics.AX.Application
             return dataSource;
         }
         public QueryBuildDataSource dataSourceName(string _name) => DataSources.FirstOrDefault(ds => ds.Name == _name);
-        public QueryBuildDataSource dataSourceTable(int _tableId) => DataSources.FirstOrDefault(ds => ds.Table.Id == _tableId);
     }
 
     public class QueryRun : XppObjectBase

@@ -67,16 +67,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public class XppPrePostArgs : XppObjectBase
     {
         private readonly Dictionary<string, object> args = new Dictionary<string, object>();
-        private readonly object caller;
         private object returnValue;
-        public XppPrePostArgs(object _caller) { caller = _caller; }
+        public XppPrePostArgs(object _caller) { }
         public void addArg(string _name, object _value) => args[_name] = _value;
         public object getArg(string _name) => args[_name];
         public void setArg(string _name, object _value) => args[_name] = _value;
         public void setCalledWhen(XppEventHandlerCalledWhen _when) { }
         public void setReturnValue(object _value) => returnValue = _value;
         public object getReturnValue() => returnValue;
-        public object getThis() => caller;
     }
 
     public static class ExtensionClassDebugSupport
