@@ -1,0 +1,84 @@
+// The host's part of the example: a table with a field of each type the grid handles, a form
+// with that table as its data source and a BBGBoundGrid in its design, run by the host stand-in.
+using System;
+using System.Linq;
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
+
+namespace Example
+{
+    public enum ItemSize { Small, Medium, Large }
+
+    /// <summary>A table of the host's kind.</summary>
+    public class ExampleItem : Common
+    {
+        public static readonly int SizeEnumId = DictEnum.Define(nameof(ItemSize), typeof(ItemSize), "Small", "Medium", "Large");
+
+        protected override FieldSchema[] DeclaredFields() => new[]
+        {
+            new FieldSchema("Name", Types.String, "Item name") { StringLen = 30, Mandatory = true },
+            new FieldSchema("Quantity", Types.Integer), new FieldSchema("Serial", Types.Int64), new FieldSchema("Price", Types.Real),
+            new FieldSchema("Size", Types.Enum) { EnumId = SizeEnumId },
+            new FieldSchema("Delivery", Types.Date), new FieldSchema("Created", Types.UtcDateTime)
+        };
+
+        private static TableSchema schema;
+
+        /// <summary>The table, with its edit method NameUpper: reads the name in capitals, sets the name.</summary>
+        public static TableSchema Schema() => schema ??= new ExampleItem().Table.AddMethod("NameUpper", Types.String, 2, (record, args) =>
+            {
+                if (args.Length > 0) { record.setFieldValue("Name", args[0]); }
+                return ((string)record.getFieldValue("Name")).ToUpperInvariant();
+            });
+
+        public static long Add(string _name, int _quantity, long _serial, double _price, ItemSize _size, DateTime _delivery, DateTime _created)
+        {
+            Schema();
+            ExampleItem item = new ExampleItem();
+            item.setFieldValue("Name", _name); item.setFieldValue("Quantity", _quantity); item.setFieldValue("Serial", _serial);
+            item.setFieldValue("Price", _price); item.setFieldValue("Size", _size);
+            item.setFieldValue("Delivery", new Date(_delivery)); item.setFieldValue("Created", new utcdatetime(_created));
+            item.Insert();
+            return item.RecId;
+        }
+    }
+
+    public static class Host
+    {
+        /// <summary>Registers the form, runs it and returns its grid.</summary>
+        public static BBGBoundGrid Start(int _density = 1)
+        {
+            SysUserInfo user = new SysUserInfo { Id = PredefinedFunctions.curusrid(), Density = _density };
+            user.Insert();
+
+            Form form = new Form { Name = "ExampleItemForm" };
+            form.addDataSource("ExampleItem", ExampleItem.Schema().Id);
+            BBGBoundGridBuild grid = BBGBoundGrid.__createFormBuildControl(new FormContainer(), form);
+            grid.name("Grid");
+            grid.DataSource("ExampleItem");
+            List columns = new List(Types.Class);
+            foreach ((string field, string method, string label, int width) in new[]
+            {
+                ("Name", "", "", 200), ("Quantity", "", "Qty", 80), ("Serial", "", "", 100), ("Price", "", "", 80),
+                ("Size", "", "", 80), ("Delivery", "", "", 100), ("Created", "", "", 150), ("", "NameUpper", "Name in capitals", 200)
+            })
+            {
+                BBGColumn column = new BBGColumn();
+                column.DataSource("ExampleItem"); column.DataField(field); column.DataMethod(method);
+                column.Label(label); column.Width(width); column.Visible(true);
+                columns.addEnd(column);
+            }
+            grid.Columns(columns);
+            form.design().Controls.Add(grid);
+            FormLibrary.Register(form);
+
+            Args args = new Args();
+            args.name(form.Name);
+            FormRun formRun = ClassFactory.formRunClassOnClient(args);
+            formRun.init();
+            formRun.run();
+            return formRun.Controls.OfType<BBGBoundGrid>().Single();
+        }
+    }
+}

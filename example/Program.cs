@@ -1,0 +1,69 @@
+// The example start: inserts a few rows, runs the form with its grid, then does the web client's part.
+// Each line of standard input is a command of the grid and its arguments, separated by tabs; the
+// host's own actions are `write` (the data source writes the current record), `delete` (deletes the
+// marked rows) and `close` (closes the form). A form that waits (the filter form) reads
+// `set<TAB>control<TAB>text`, `select<TAB>control<TAB>index` and `click<TAB>control` until it closes.
+using System;
+using System.Linq;
+using Dynamics.AX.Application;
+using Example;
+using Microsoft.Dynamics.Ax.Xpp;
+
+ExampleItem.Add("Bolt", 120, 9001, 0.25, ItemSize.Small, new DateTime(2026, 3, 1), new DateTime(2026, 1, 5, 8, 30, 0));
+ExampleItem.Add("Crate", 4, 9002, 35.5, ItemSize.Large, new DateTime(2026, 2, 14), new DateTime(2026, 1, 6, 14, 0, 0));
+ExampleItem.Add("Gear", 30, 9003, 7.8, ItemSize.Medium, new DateTime(2026, 4, 20), new DateTime(2026, 1, 7, 9, 15, 0));
+BBGBoundGrid grid = Host.Start();
+FormDataSource dataSource = (FormDataSource)grid.formRun().dataSource("ExampleItem");
+Console.WriteLine("RecIds: " + string.Join("|", ExampleItem.Schema().Rows.Select(r => r["RecId"])));
+
+xFormRun.WaitHandler = form =>
+{
+    string line;
+    while (!form.closedOk() && !form.closedCancel() && (line = Console.ReadLine()) != null)
+    {
+        string[] parts = line.Split('\t');
+        FormControl control = form.design().controlName(parts.ElementAtOrDefault(1));
+        switch (parts[0])
+        {
+            case "set": ((FormStringControl)control).text(parts[2]); break;
+            case "select": ((FormComboBoxControl)control).selection(int.Parse(parts[2])); break;
+            case "click": ((FormButtonControl)control).clicked(); break;
+        }
+    }
+};
+
+string command;
+while ((command = Console.ReadLine()) != null)
+{
+    string[] parts = command.Split('\t');
+    string[] before = grid.Properties.Items.Select(p => PredefinedFunctions.ObjectToString(p.parmValue())).ToArray();
+    int infos = Global.Infolog.Count;
+    Console.WriteLine("> " + parts[0]);
+    try
+    {
+        switch (parts[0])
+        {
+            case "write": dataSource.write(); break;
+            case "close": grid.formRun().close(); break;
+            case "delete":
+                foreach (long recId in dataSource.Marked.ToList())
+                {
+                    dataSource.positionToRecordByValue(new DictTable(dataSource.table()).Fieldname2id("RecId"), recId.ToString());
+                    dataSource.delete();
+                }
+                break;
+            default:
+                object result = grid.RunCommand(parts[0], parts.Skip(1).ToArray());
+                if (result != null) { Console.WriteLine(result); }
+                break;
+        }
+    }
+    catch (Exception e) { Console.WriteLine("error: " + (e.InnerException ?? e).Message); }
+    for (int i = 0; i < before.Length; i++)
+    {
+        FormProperty property = grid.Properties.Items[i];
+        string value = PredefinedFunctions.ObjectToString(property.parmValue());
+        if (value != before[i]) { Console.WriteLine(property.Name + " = " + value); }
+    }
+    foreach (string info in Global.Infolog.Skip(infos)) { Console.WriteLine("info: " + info); }
+}
