@@ -26,11 +26,11 @@ namespace Example
         private static TableSchema schema;
 
         /// <summary>The table, with its edit method NameUpper: reads the name in capitals, sets the name.</summary>
-        public static TableSchema Schema() => schema ??= new ExampleItem().Table.AddMethod("NameUpper", Types.String, 2, (record, args) =>
+        public static TableSchema Schema() => schema ??= new ExampleItem().Table.AddMethod("NameUpper", Types.UserType, 2, (record, args) =>
             {
                 if (args.Length > 0) { record.setFieldValue("Name", args[0]); }
                 return ((string)record.getFieldValue("Name")).ToUpperInvariant();
-            });
+            }, DictType.Define("ItemNameUpper", Types.String, "Name in capitals"));
 
         public static long Add(string _name, int _quantity, long _serial, double _price, ItemSize _size, DateTime _delivery, DateTime _created)
         {
@@ -61,10 +61,11 @@ namespace Example
             foreach ((string field, string method, string label, int width) in new[]
             {
                 ("Name", "", "", 200), ("Quantity", "", "Qty", 80), ("Serial", "", "", 100), ("Price", "", "", 80),
-                ("Size", "", "", 80), ("Delivery", "", "", 100), ("Created", "", "", 150), ("", "NameUpper", "Name in capitals", 200)
+                ("Size", "", "", 80), ("Delivery", "", "", 100), ("Created", "", "", 150), ("", "NameUpper", "", 200)
             })
             {
                 BBGColumn column = new BBGColumn();
+                column.name(field + method);
                 column.DataSource("ExampleItem"); column.DataField(field); column.DataMethod(method);
                 column.Label(label); column.Width(width); column.Visible(true);
                 columns.addEnd(column);

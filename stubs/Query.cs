@@ -12,16 +12,26 @@ namespace Dynamics.AX.Application
     public class QueryBuildRange : XppObjectBase
     {
         public readonly FieldSchema Field;
+        private readonly TableSchema table;
         private string rangeValue = "";
-        public QueryBuildRange(FieldSchema _field) { Field = _field; }
+        public QueryBuildRange(TableSchema _table, FieldSchema _field) { table = _table; Field = _field; }
         public string value(string _value = null) => _value == null ? rangeValue : rangeValue = _value;
 
-        /// <summary>Whether a row's value passes this range; an empty range passes all.</summary>
-        public bool Matches(object _fieldValue)
+        /// <summary>Whether a row passes this range; an empty range passes all. A range in parentheses
+        /// is an expression: terms (Field == value) joined by ||.</summary>
+        public bool Matches(Dictionary<string, object> _row)
         {
             if (string.IsNullOrEmpty(rangeValue)) { return true; }
-            return rangeValue.Split(',').Any(term => MatchesTerm(term.Trim(), _fieldValue));
+            if (rangeValue.StartsWith("("))
+            {
+                return rangeValue.Split("||").Select(term => Regex.Match(term.Trim(), @"^\((\w+)\s*==\s*(.*)\)$"))
+                    .Any(m => m.Success && Compare(Value(_row, table.Field(m.Groups[1].Value)), m.Groups[2].Value.Trim().Trim('"')) == 0);
+            }
+            return rangeValue.Split(',').Any(term => MatchesTerm(term.Trim(), Value(_row, Field)));
         }
+
+        internal static object Value(Dictionary<string, object> _row, FieldSchema _field) =>
+            _row.TryGetValue(_field.Name, out object value) ? value : FormControlUtil.DefaultValue(_field.Type);
 
         private bool MatchesTerm(string _term, object _fieldValue)
         {
@@ -79,7 +89,7 @@ namespace Dynamics.AX.Application
 
         public QueryBuildRange addRange(int _fieldId)
         {
-            QueryBuildRange range = new QueryBuildRange(Table.Field(_fieldId));
+            QueryBuildRange range = new QueryBuildRange(Table, Table.Field(_fieldId));
             Ranges.Add(range);
             return range;
         }
@@ -93,11 +103,11 @@ namespace Dynamics.AX.Application
         public IEnumerable<Dictionary<string, object>> Select()
         {
             IEnumerable<Dictionary<string, object>> rows = Table.Rows.Where(row => Ranges.GroupBy(r => r.Field.Name)
-                .All(group => group.Any(range => range.Matches(row.TryGetValue(group.Key, out object v) ? v : FormControlUtil.DefaultValue(range.Field.Type)))));
+                .All(group => group.Any(range => range.Matches(row))));
             IOrderedEnumerable<Dictionary<string, object>> sorted = rows.OrderBy(row => 0);
             foreach ((FieldSchema field, SortOrder order) in SortFields)
             {
-                Func<Dictionary<string, object>, object> key = row => row.TryGetValue(field.Name, out object v) ? v : FormControlUtil.DefaultValue(field.Type);
+                Func<Dictionary<string, object>, object> key = row => QueryBuildRange.Value(row, field);
                 sorted = order == SortOrder.Ascending ? sorted.ThenBy(key, Comparer<object>.Default) : sorted.ThenByDescending(key, Comparer<object>.Default);
             }
             return sorted.ToList();
