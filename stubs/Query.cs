@@ -58,6 +58,8 @@ namespace Dynamics.AX.Application
         {
             switch (_fieldValue)
             {
+                case Enum e when !decimal.TryParse(_text, NumberStyles.Number, CultureInfo.InvariantCulture, out _):
+                    return Enum.TryParse(e.GetType(), _text, true, out object named) ? Convert.ToInt32(e).CompareTo(Convert.ToInt32(named)) : 1;
                 case int or long or decimal or double or Enum or bool:
                     return Convert.ToDecimal(_fieldValue, CultureInfo.InvariantCulture).CompareTo(PredefinedFunctions.Str2Num(_text));
                 case Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime u:
