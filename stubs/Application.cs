@@ -112,6 +112,7 @@ namespace Dynamics.AX.Application
             return enums.Count;
         }
 
+        internal static object ToEnum(int _enumId, int _value) => enums[_enumId - 1].type == typeof(bool) ? _value != 0 : Enum.ToObject(enums[_enumId - 1].type, _value);
         public static int Find(string _name) => enums.FindIndex(e => e.name == _name) + 1;
         public static int value2id(object _value) => _value == null ? 0 : enums.FindIndex(e => e.type == _value.GetType()) + 1;
         protected override bool IsKernelObjectValid() => id > 0 && id <= enums.Count;

@@ -13,6 +13,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public string Name; public int Id; public Types Type; public string Label;
         public int EnumId; public int TypeId; public int StringLen; public bool Mandatory;
         public FieldSchema(string _name, Types _type, string _label = null) { Name = _name; Type = _type; Label = _label ?? _name; }
+        public object DefaultValue() => Type == Types.Enum && EnumId > 0 ? DictEnum.ToEnum(EnumId, 0) : FormControlUtil.DefaultValue(Type);
     }
 
     /// <summary>An in-memory table: its fields, its display methods and its rows.</summary>
@@ -71,10 +72,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             if (values.TryGetValue(_field, out object value)) { return value; }
             FieldSchema field = Table.Field(_field);
-            return field == null ? null : FormControlUtil.DefaultValue(field.Type);
+            return field?.DefaultValue();
         }
 
-        public void setFieldValue(string _field, object _value) => values[_field] = _value;
+        /// <summary>Sets a field; an enum field stores the value as its enum.</summary>
+        public void setFieldValue(string _field, object _value) =>
+            values[_field] = Table.Field(_field) is { Type: Types.Enum, EnumId: > 0 } field && _value is int number ? DictEnum.ToEnum(field.EnumId, number) : _value;
 
         public void SetNullCursor() => values.Clear();
 
@@ -103,6 +106,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public void Delete() => Table.Rows.RemoveAll(r => Equals(r["RecId"], RecId));
+
+        internal void CopyFrom(Common _record) => values = new Dictionary<string, object>(_record.values, StringComparer.OrdinalIgnoreCase);
 
         internal static Common FromRow(TableSchema _table, Dictionary<string, object> _row)
         {

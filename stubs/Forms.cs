@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
         private readonly int tableId;
         private readonly Query formQuery = new Query();
         private readonly xFormRun owner;
-        private Common current;
+        private readonly Common current;
         public readonly HashSet<long> Marked = new HashSet<long>();
         public readonly List<int> SelectionList = new List<int>();
 
@@ -240,11 +240,11 @@ namespace Dynamics.AX.Application
 
         private void Raise(FormDataSourceEventHandler _handler) => _handler?.Invoke(this, new FormDataSourceEventArgs());
 
-        /// <summary>Makes a record current: leaves the current one, then activates the new one.</summary>
+        /// <summary>Makes a record current (the cursor is one buffer that takes the record's values): leaves the current one, then activates the new one.</summary>
         public void Activate(Common _record)
         {
             Raise(OnLeavingRecord);
-            current = _record;
+            current.CopyFrom(_record);
             Raise(OnActivated);
         }
 
@@ -267,8 +267,10 @@ namespace Dynamics.AX.Application
         public void create(bool _append = false)
         {
             Raise(OnCreating);
-            Activate(new Common(TableSchema.Find(tableId)));
+            Raise(OnLeavingRecord);
+            current.SetNullCursor();
             Raise(OnCreated);
+            Raise(OnActivated);
         }
 
         /// <summary>Writes the current record, as the client does when it leaves an edited row.</summary>
@@ -279,7 +281,7 @@ namespace Dynamics.AX.Application
             current.Delete();
             Marked.Remove(current.RecId);
             Raise(OnDeleted);
-            current = new Common(TableSchema.Find(tableId));
+            current.SetNullCursor();
         }
     }
 

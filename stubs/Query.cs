@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
         }
 
         internal static object Value(Dictionary<string, object> _row, FieldSchema _field) =>
-            _row.TryGetValue(_field.Name, out object value) ? value : FormControlUtil.DefaultValue(_field.Type);
+            _row.TryGetValue(_field.Name, out object value) ? value : _field.DefaultValue();
 
         private bool MatchesTerm(string _term, object _fieldValue)
         {
