@@ -47,7 +47,7 @@ namespace Example
     public static class Host
     {
         /// <summary>Registers the form, runs it and returns its grid.</summary>
-        public static BBGBoundGrid Start(int _density = 1)
+        public static BBGBoundGrid Start(int _density = 1, string _dataSource = "ExampleItem")
         {
             SysUserInfo user = new SysUserInfo { Id = PredefinedFunctions.curusrid(), Density = _density };
             user.Insert();
@@ -56,7 +56,7 @@ namespace Example
             form.addDataSource("ExampleItem", ExampleItem.Schema().Id);
             BBGBoundGridBuild grid = BBGBoundGrid.__createFormBuildControl(new FormContainer(), form);
             grid.name("Grid");
-            grid.DataSource("ExampleItem");
+            grid.DataSource(_dataSource);
             List columns = new List(Types.Class);
             foreach ((string field, string method, string label, int width) in new[]
             {

@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Linq;
+using Dynamics.AX.Application;
+using Example;
+using Microsoft.Dynamics.Ax.Xpp;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Three rows of the example table and the example form's grid over them, initialized as its client does.
+/// Column ordinals: 1 Name, 2 Quantity, 3 Serial, 4 Price, 5 Size, 6 Delivery, 7 Created, 8 NameUpper (edit method).</summary>
+public abstract class GridTestBase
+{
+    protected readonly long Bolt, Crate, Gear;
+    protected readonly BBGBoundGrid Grid;
+    protected readonly JObject Init;
+
+    protected GridTestBase()
+    {
+        ExampleItem.Schema().Rows.Clear();
+        Global.Infolog.Clear();
+        xFormRun.WaitHandler = null;
+        Bolt = ExampleItem.Add("Bolt", 120, 9001, 0.25, ItemSize.Small, new DateTime(2026, 3, 1), new DateTime(2026, 1, 5, 8, 30, 0));
+        Crate = ExampleItem.Add("Crate", 4, 9002, 35.5, ItemSize.Large, new DateTime(2026, 2, 14), new DateTime(2026, 1, 6, 14, 0, 0));
+        Gear = ExampleItem.Add("Gear", 30, 9003, 7.8, ItemSize.Medium, new DateTime(2026, 4, 20), new DateTime(2026, 1, 7, 9, 15, 0));
+        Grid = Host.Start(2);
+        Init = JObject.Parse(Grid.InitializeControl());
+    }
+
+    protected FormDataSource DataSource => (FormDataSource)Grid.formRun().dataSource("ExampleItem");
+
+    protected string Names(JToken _recIds) => string.Join(",", _recIds.Select(id => (long)id == Bolt ? "Bolt" : (long)id == Crate ? "Crate" : (long)id == Gear ? "Gear" : id.ToString()));
+
+    /// <summary>The names of the rows that ReloadRowsCommand returns, in its order.</summary>
+    protected string Reload() => Names(JObject.Parse(Grid.ReloadRowsCommand())["RecIds"]);
+
+    /// <summary>The row that GetRows writes, its dates kept as the text the grid writes.</summary>
+    protected JObject Row(long _recId) =>
+        (JObject)JObject.Load(new JsonTextReader(new StringReader(Grid.GetRows(_recId.ToString()))) { DateParseHandling = DateParseHandling.None })["RowList"][0];
+
+    protected static string Label(string _id) => LabelHelper.GetLabel("BBGBoundGrid", _id);
+
+    protected static T Control<T>(xFormRun _form, string _name) where T : FormControl => (T)_form.design().controlName(_name);
+
+    /// <summary>Opens the filter form for a column; its user does the work, and the form is returned once closed.</summary>
+    protected xFormRun Filter(int _ordinal, Action<xFormRun> _work)
+    {
+        xFormRun form = null;
+        xFormRun.WaitHandler = f => { form = f; _work(f); };
+        Grid.RequestFilterForm("client", "c" + _ordinal);
+        return form;
+    }
+
+    protected xFormRun Click(int _ordinal, string _button) => Filter(_ordinal, f => Control<FormButtonControl>(f, _button).clicked());
+
+    protected string FilterBy(int _ordinal, int _operator, string _text)
+    {
+        Filter(_ordinal, f =>
+        {
+            Control<FormComboBoxControl>(f, "FilterComboBox").selection(_operator);
+            Control<FormStringControl>(f, "FilterString").text(_text);
+            Control<FormButtonControl>(f, "ApplyButton").clicked();
+        });
+        return Reload();
+    }
+
+    protected BBGColumn Column(int _ordinal) => ((BBGBoundGridBuild)Grid.build()).Columns().Cast<BBGColumn>().Single(c => c.Ordinal() == _ordinal);
+}
