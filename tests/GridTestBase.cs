@@ -37,9 +37,10 @@ public abstract class GridTestBase
     /// <summary>The names of the rows that ReloadRowsCommand returns, in its order.</summary>
     protected string Reload() => Names(JObject.Parse(Grid.ReloadRowsCommand())["RecIds"]);
 
-    /// <summary>The row that GetRows writes, its dates kept as the text the grid writes.</summary>
-    protected JObject Row(long _recId) =>
-        (JObject)JObject.Load(new JsonTextReader(new StringReader(Grid.GetRows(_recId.ToString()))) { DateParseHandling = DateParseHandling.None })["RowList"][0];
+    /// <summary>JSON that the grid writes, its dates kept as the text the grid writes.</summary>
+    protected static JObject Json(string _json) => JObject.Load(new JsonTextReader(new StringReader(_json)) { DateParseHandling = DateParseHandling.None });
+
+    protected JObject Row(long _recId) => (JObject)Json(Grid.GetRows(_recId.ToString()))["RowList"][0];
 
     protected static string Label(string _id) => LabelHelper.GetLabel("BBGBoundGrid", _id);
 
