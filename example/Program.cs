@@ -2,7 +2,8 @@
 // Each line of standard input is a command of the grid and its arguments, separated by tabs; the
 // host's own actions are `write` (the data source writes the current record), `delete` (deletes the
 // marked rows) and `close` (closes the form). A form that waits (the filter form) reads
-// `set<TAB>control<TAB>text`, `select<TAB>control<TAB>index` and `click<TAB>control` until it closes.
+// `set<TAB>control<TAB>text`, `select<TAB>control<TAB>index` and `click<TAB>control` until it closes,
+// after it shows its texts, its operators and the sort button that is on.
 using System;
 using System.Linq;
 using Dynamics.AX.Application;
@@ -18,6 +19,12 @@ Console.WriteLine("RecIds: " + string.Join("|", ExampleItem.Schema().Rows.Select
 
 xFormRun.WaitHandler = form =>
 {
+    foreach (FormControl shown in form.Controls)
+    {
+        if (shown is FormStaticTextControl text && text.text() != "") { Console.WriteLine(shown.name() + ": " + text.text()); }
+        if (shown is FormComboBoxControl combo) { Console.WriteLine(shown.name() + ": " + string.Join(" | ", combo.Items) + " (" + combo.selection() + ")"); }
+        if (shown is FormButtonControl button && button.toggleValue() == 1) { Console.WriteLine(shown.name() + ": on"); }
+    }
     string line;
     while (!form.closedOk() && !form.closedCancel() && (line = Console.ReadLine()) != null)
     {
