@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
             // When _useDefault is true, which is the default, the argument is ignored and replaced
             // by the stored value. When it is false, the argument is written and returned
             // unchanged. For example, GridType(3, false) stores and returns 3, and a later
-            // GridType(0) returns 3.
+            // GridType() returns 3; GridType(0) stores 0, as an X++ call with one argument does.
             if (_useDefault)
             {
                 _bValue = CastHelper.ToBoolean(m_bInViewMode.parmValue());

@@ -31,8 +31,8 @@ namespace Dynamics.AX.Application
         [FormDesignPropertyAttribute("Parent Field", "Data")]
         public virtual string ParentField(string _sValue, bool _bUseCurrent = true)
         {
-            // With the default true, the call only reads: ParentField("Id") returns the stored
-            // name and leaves it unchanged.
+            // With the default true, the call only reads: ParentField() returns the stored
+            // name; ParentField("Id") stores the name, as an X++ call with one argument does.
             if (_bUseCurrent)
             {
                 _sValue = m_sParentField;
