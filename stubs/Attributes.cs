@@ -1,5 +1,5 @@
 // Stand-in of the host runtime: the attributes that the control's generated code carries.
-// They only describe; the stand-in's form framework reads FormControl, FormCommand and FormProperty.
+// They only describe; the stand-in's form framework reads FormControl and FormCommand.
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
 

@@ -14,6 +14,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public int EnumId; public int TypeId; public int StringLen; public bool Mandatory;
         public FieldSchema(string _name, Types _type, string _label = null) { Name = _name; Type = _type; Label = _label ?? _name; }
         public object DefaultValue() => Type == Types.Enum && EnumId > 0 ? DictEnum.ToEnum(EnumId, 0) : FormControlUtil.DefaultValue(Type);
+        /// <summary>This field's value in a stored row, or its default where the row has none.</summary>
+        public object ValueIn(Dictionary<string, object> _row) => _row.TryGetValue(Name, out object value) ? value : DefaultValue();
     }
 
     /// <summary>An in-memory table: its fields, its display methods and its rows.</summary>
@@ -89,32 +91,34 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void EndFind()
         {
             Dictionary<string, object> row = Table.Rows.FirstOrDefault(r => pendingWhere == null || pendingWhere(r));
-            values = row == null ? new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) : new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase);
+            values = Copy(row ?? new Dictionary<string, object>());
         }
 
         public void Insert()
         {
             RecId = Table.NextRecId();
-            Table.Rows.Add(new Dictionary<string, object>(values, StringComparer.OrdinalIgnoreCase));
+            Table.Rows.Add(Copy(values));
         }
 
         public void Update()
         {
             int index = Table.Rows.FindIndex(r => Equals(r["RecId"], RecId));
             if (index < 0) { throw new XppException(3, "Cannot edit a record in " + Table.Name + ". The record has never been selected."); }
-            Table.Rows[index] = new Dictionary<string, object>(values, StringComparer.OrdinalIgnoreCase);
+            Table.Rows[index] = Copy(values);
         }
 
         public void Delete() => Table.Rows.RemoveAll(r => Equals(r["RecId"], RecId));
 
-        internal void CopyFrom(Common _record) => values = new Dictionary<string, object>(_record.values, StringComparer.OrdinalIgnoreCase);
+        internal void CopyFrom(Common _record) => values = Copy(_record.values);
 
         internal static Common FromRow(TableSchema _table, Dictionary<string, object> _row)
         {
             Common record = new Common(_table);
-            record.values = new Dictionary<string, object>(_row, StringComparer.OrdinalIgnoreCase);
+            record.values = Copy(_row);
             return record;
         }
+
+        private static Dictionary<string, object> Copy(Dictionary<string, object> _row) => new Dictionary<string, object>(_row, StringComparer.OrdinalIgnoreCase);
     }
 
     public class DictTable : XppObjectBase

@@ -251,8 +251,8 @@ namespace Dynamics.AX.Application
         public bool positionToRecordByValue(int _fieldId, string _value)
         {
             TableSchema table = TableSchema.Find(tableId);
-            string field = table.Field(_fieldId).Name;
-            Dictionary<string, object> row = table.Rows.FirstOrDefault(r => PredefinedFunctions.ObjectToString(r.TryGetValue(field, out object v) ? v : null) == _value);
+            FieldSchema field = table.Field(_fieldId);
+            Dictionary<string, object> row = table.Rows.FirstOrDefault(r => PredefinedFunctions.ObjectToString(field.ValueIn(r)) == _value);
             if (row == null) { return false; }
             Activate(Common.FromRow(table, row));
             return true;

@@ -82,7 +82,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static void EnterTryBlock() => tryLevel++;
         public static void SetTryBlockLevelCount(int _level) => tryLevel = _level;
 
-        public static QueryNode newFieldExpr(Common _record, int _fieldId) => new QueryNode(row => row.TryGetValue(_record.Table.Field(_fieldId).Name, out object v) ? v : null);
+        public static QueryNode newFieldExpr(Common _record, int _fieldId) => new QueryNode(_record.Table.Field(_fieldId).ValueIn);
         public static QueryNode newBinNode(QueryNode _left, QueryNode _right, int _operator)
         {
             if (_operator != 18) { throw new NotSupportedException("Operator " + _operator); }

@@ -25,13 +25,10 @@ namespace Dynamics.AX.Application
             if (rangeValue.StartsWith("("))
             {
                 return rangeValue.Split("||").Select(term => Regex.Match(term.Trim(), @"^\((\w+)\s*==\s*(.*)\)$"))
-                    .Any(m => m.Success && Compare(Value(_row, table.Field(m.Groups[1].Value)), m.Groups[2].Value.Trim().Trim('"')) == 0);
+                    .Any(m => m.Success && Compare(table.Field(m.Groups[1].Value).ValueIn(_row), m.Groups[2].Value.Trim().Trim('"')) == 0);
             }
-            return rangeValue.Split(',').Any(term => MatchesTerm(term.Trim(), Value(_row, Field)));
+            return rangeValue.Split(',').Any(term => MatchesTerm(term.Trim(), Field.ValueIn(_row)));
         }
-
-        internal static object Value(Dictionary<string, object> _row, FieldSchema _field) =>
-            _row.TryGetValue(_field.Name, out object value) ? value : _field.DefaultValue();
 
         private bool MatchesTerm(string _term, object _fieldValue)
         {
@@ -109,7 +106,7 @@ namespace Dynamics.AX.Application
             IOrderedEnumerable<Dictionary<string, object>> sorted = rows.OrderBy(row => 0);
             foreach ((FieldSchema field, SortOrder order) in SortFields)
             {
-                Func<Dictionary<string, object>, object> key = row => QueryBuildRange.Value(row, field);
+                Func<Dictionary<string, object>, object> key = field.ValueIn;
                 sorted = order == SortOrder.Ascending ? sorted.ThenBy(key, Comparer<object>.Default) : sorted.ThenByDescending(key, Comparer<object>.Default);
             }
             return sorted.ToList();
