@@ -46,6 +46,14 @@ namespace Example
 
     public static class Host
     {
+        /// <summary>Inserts the example rows Bolt, Crate and Gear and returns their RecIds in that order.</summary>
+        public static long[] AddSampleRows() => new[]
+        {
+            ExampleItem.Add("Bolt", 120, 9001, 0.25, ItemSize.Small, new DateTime(2026, 3, 1), new DateTime(2026, 1, 5, 8, 30, 0)),
+            ExampleItem.Add("Crate", 4, 9002, 35.5, ItemSize.Large, new DateTime(2026, 2, 14), new DateTime(2026, 1, 6, 14, 0, 0)),
+            ExampleItem.Add("Gear", 30, 9003, 7.8, ItemSize.Medium, new DateTime(2026, 4, 20), new DateTime(2026, 1, 7, 9, 15, 0))
+        };
+
         /// <summary>Registers the form, runs it and returns its grid.</summary>
         public static BBGBoundGrid Start(int _density = 1, string _dataSource = "ExampleItem")
         {

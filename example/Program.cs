@@ -10,9 +10,7 @@ using Dynamics.AX.Application;
 using Example;
 using Microsoft.Dynamics.Ax.Xpp;
 
-ExampleItem.Add("Bolt", 120, 9001, 0.25, ItemSize.Small, new DateTime(2026, 3, 1), new DateTime(2026, 1, 5, 8, 30, 0));
-ExampleItem.Add("Crate", 4, 9002, 35.5, ItemSize.Large, new DateTime(2026, 2, 14), new DateTime(2026, 1, 6, 14, 0, 0));
-ExampleItem.Add("Gear", 30, 9003, 7.8, ItemSize.Medium, new DateTime(2026, 4, 20), new DateTime(2026, 1, 7, 9, 15, 0));
+Host.AddSampleRows();
 BBGBoundGrid grid = Host.Start();
 FormDataSource dataSource = (FormDataSource)grid.formRun().dataSource("ExampleItem");
 Console.WriteLine("RecIds: " + string.Join("|", ExampleItem.Schema().Rows.Select(r => r["RecId"])));

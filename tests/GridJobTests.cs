@@ -47,16 +47,7 @@ public class GridJobTests : GridTestBase
     }
 
     [Fact]
-    public void ReloadRowsCommandAppliesTheColumnsFilterAndSort()
-    {
-        Filter(2, f =>
-        {
-            Control<FormComboBoxControl>(f, "FilterComboBox").selection(2);
-            Control<FormStringControl>(f, "FilterString").text("10");
-            Control<FormButtonControl>(f, "SortAscendingButton").clicked();
-        });
-        Assert.Equal("Gear,Bolt", Reload());
-    }
+    public void ReloadRowsCommandAppliesTheColumnsFilterAndSort() => Assert.Equal("Gear,Bolt", FilterBy(2, 2, "10", "SortAscendingButton"));
 
     [Fact]
     public void RequestFilterFormStoresWhatOkGivesAndClearsOnCancel()

@@ -23,9 +23,8 @@ public abstract class GridTestBase
         ExampleItem.Schema().Rows.Clear();
         Global.Infolog.Clear();
         xFormRun.WaitHandler = null;
-        Bolt = ExampleItem.Add("Bolt", 120, 9001, 0.25, ItemSize.Small, new DateTime(2026, 3, 1), new DateTime(2026, 1, 5, 8, 30, 0));
-        Crate = ExampleItem.Add("Crate", 4, 9002, 35.5, ItemSize.Large, new DateTime(2026, 2, 14), new DateTime(2026, 1, 6, 14, 0, 0));
-        Gear = ExampleItem.Add("Gear", 30, 9003, 7.8, ItemSize.Medium, new DateTime(2026, 4, 20), new DateTime(2026, 1, 7, 9, 15, 0));
+        long[] rows = Host.AddSampleRows();
+        (Bolt, Crate, Gear) = (rows[0], rows[1], rows[2]);
         Grid = Host.Start(2);
         Init = JObject.Parse(Grid.InitializeControl());
     }
@@ -57,13 +56,14 @@ public abstract class GridTestBase
 
     protected xFormRun Click(int _ordinal, string _button) => Filter(_ordinal, f => Control<FormButtonControl>(f, _button).clicked());
 
-    protected string FilterBy(int _ordinal, int _operator, string _text)
+    /// <summary>Chooses an operator and a filter text on the filter form, closes it with a button and reloads.</summary>
+    protected string FilterBy(int _ordinal, int _operator, string _text, string _button = "ApplyButton")
     {
         Filter(_ordinal, f =>
         {
             Control<FormComboBoxControl>(f, "FilterComboBox").selection(_operator);
             Control<FormStringControl>(f, "FilterString").text(_text);
-            Control<FormButtonControl>(f, "ApplyButton").clicked();
+            Control<FormButtonControl>(f, _button).clicked();
         });
         return Reload();
     }
