@@ -325,6 +325,12 @@ namespace Dynamics.AX.Application
             __InitMember();
         }
 
+        /// <summary>The control classes marked FormControl, by the name of their build class; read once.</summary>
+        private static readonly Lazy<Dictionary<string, Type>> RuntimeControls = new Lazy<Dictionary<string, Type>>(() =>
+            AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
+                .Select(t => (type: t, attribute: t.GetCustomAttribute<FormControlAttribute>())).Where(c => c.attribute != null)
+                .GroupBy(c => c.attribute.BuildClass).ToDictionary(g => g.Key, g => g.First().type));
+
         private FormControl CreateControl(FormBuildControl _build)
         {
             FormControl control;
@@ -332,9 +338,7 @@ namespace Dynamics.AX.Application
             if (nested != null) { control = (FormControl)Activator.CreateInstance(nested, IntPtr.Zero, this); }
             else
             {
-                Type runtime = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
-                    .FirstOrDefault(t => t.GetCustomAttribute<FormControlAttribute>()?.BuildClass == _build.GetType().Name);
-                control = runtime != null ? (FormControl)runtime.GetMethod("__createFormControl").Invoke(null, new object[] { _build, this }) : _build switch
+                control = RuntimeControls.Value.TryGetValue(_build.GetType().Name, out Type runtime) ? (FormControl)runtime.GetMethod("__createFormControl").Invoke(null, new object[] { _build, this }) : _build switch
                 {
                     FormBuildButtonControl => new FormButtonControl(),
                     FormBuildStaticTextControl => new FormStaticTextControl(),
