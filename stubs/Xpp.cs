@@ -2,11 +2,8 @@
 // (helpers, casts, built-in functions, collections, tracing). It does the work in memory.
 global using utcdatetime = Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime;
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
-using System.Linq;
 
 namespace Microsoft.Dynamics.AX.XppExecutionTraces
 {
