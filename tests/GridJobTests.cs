@@ -35,6 +35,9 @@ public class GridJobTests : GridTestBase
         Assert.Equal(new[] { "Small", "Medium", "Large" }, columns[4]["EnumListA"].Select(e => (string)e["Label"]));
         Assert.Equal(new object[] { 1, 2, "Name in capitals" }, new object[] { (int)columns[7]["TypeA"], (int)columns[7]["MethodTypeA"], (string)columns[7]["FinalLabelA"] });
         Assert.Equal(new object[] { 0, false }, new object[] { (int)Init["GridTypeA"], (bool)Init["InViewModeA"] });
+        Init["InViewModeA"] = true;
+        BBGGridDataContract settings = Init.ToObject<BBGGridDataContract>();
+        Assert.Equal(new object[] { true, 2 }, new object[] { settings.InViewMode(), settings.Density() });
     }
 
     [Fact]
