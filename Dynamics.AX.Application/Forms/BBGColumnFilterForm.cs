@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application.Forms
                 ReflectionCallHelper.TrackFormInitializationMethodStarted("init", this);
                 try
                 {
-                    using (var initExtDesignETWEvent = ReflectionCallHelper.DisposableInitExtDesignETWEvent())
+                    using (ReflectionCallHelper.DisposableInitExtDesignETWEvent())
                     {
                         __InitializeExtDesign(this);
                     }
@@ -86,9 +86,9 @@ namespace Dynamics.AX.Application.Forms
                         }
                     }
                     base.init();
-                    BBGColumn BBGColumn = (BBGColumn)args().parmObject();
-                    Types Type = BBGColumn.Type();
-                    if (Type == Types.String)
+                    BBGColumn column = (BBGColumn)args().parmObject();
+                    Types columnType = column.Type();
+                    if (columnType == Types.String)
                     {
                         SortAscendingText.text(LabelHelper.GetLabel("CLIGrid", "List_IncSortString"));
                         SortDescendingText.text(LabelHelper.GetLabel("CLIGrid", "List_DecSortString"));
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application.Forms
                         FilterComboBox.add(SysLabel.labelId2String2("@CLIFiltering:FilterOperators_LessThan"));
                         FilterComboBox.add(SysLabel.labelId2String2("@CLIFiltering:FilterOperators_Matches"));
                     }
-                    else if (Type == Types.Int64 || Type == Types.Integer || Type == Types.Real)
+                    else if (columnType == Types.Int64 || columnType == Types.Integer || columnType == Types.Real)
                     {
                         SortAscendingText.text(LabelHelper.GetLabel("CLIGrid", "List_IncSortNumber"));
                         SortDescendingText.text(LabelHelper.GetLabel("CLIGrid", "List_DecSortNumber"));
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application.Forms
                         FilterComboBox.add(SysLabel.labelId2String2("@CLIFiltering:FilterOperators_Between"));
                         FilterComboBox.add(SysLabel.labelId2String2("@CLIFiltering:FilterOperators_Matches"));
                     }
-                    else if (Type == Types.UtcDateTime || Type == Types.Date)
+                    else if (columnType == Types.UtcDateTime || columnType == Types.Date)
                     {
                         SortAscendingText.text(LabelHelper.GetLabel("CLIGrid", "List_IncSortTime"));
                         SortDescendingText.text(LabelHelper.GetLabel("CLIGrid", "List_DecSortTime"));
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application.Forms
                         FilterComboBox.add(SysLabel.labelId2String2("@CLIFiltering:FilterOperators_Between"));
                         FilterComboBox.add(SysLabel.labelId2String2("@CLIFiltering:FilterOperators_Matches"));
                     }
-                    else if (Type == Types.Enum)
+                    else if (columnType == Types.Enum)
                     {
                         SortAscendingText.text(LabelHelper.GetLabel("CLIGrid", "List_IncSortString"));
                         SortDescendingText.text(LabelHelper.GetLabel("CLIGrid", "List_DecSortString"));
@@ -133,20 +133,20 @@ namespace Dynamics.AX.Application.Forms
                         FilterComboBox.add(SysLabel.labelId2String2("@CLIFiltering:FilterOperators_IsOneOf"));
                         FilterComboBox.add(SysLabel.labelId2String2("@CLIFiltering:FilterOperators_Matches"));
                     }
-                    FilterComboBox.selection(BBGColumn.SelectedItemFilterComboBox());
-                    FilterString.text(BBGColumn.FilterText());
-                    FilterString.label(BBGColumn.FinalLabel());
-                    if (BBGColumn.SortOrder() == FormListSort.Ascending)
+                    FilterComboBox.selection(column.SelectedItemFilterComboBox());
+                    FilterString.text(column.FilterText());
+                    FilterString.label(column.FinalLabel());
+                    if (column.SortOrder() == FormListSort.Ascending)
                     {
                         SortAscendingButtonControl.toggleValue(1);
                         SortDescendingButtonControl.toggleValue(0);
                     }
-                    else if (BBGColumn.SortOrder() == FormListSort.Descending)
+                    else if (column.SortOrder() == FormListSort.Descending)
                     {
                         SortAscendingButtonControl.toggleValue(0);
                         SortDescendingButtonControl.toggleValue(1);
                     }
-                    else if (BBGColumn.SortOrder() == FormListSort.NoSort)
+                    else if (column.SortOrder() == FormListSort.NoSort)
                     {
                         SortAscendingButtonControl.toggleValue(0);
                         SortDescendingButtonControl.toggleValue(0);
@@ -172,34 +172,16 @@ namespace Dynamics.AX.Application.Forms
         [GeneratedCode("xppc", "7.0.0.0")]
         public override void __InitMember()
         {
-            SortAscendingButton sortAscendingButton;
-            FormStaticTextControl sortAscendingText;
-            SortDescendingButton sortDescendingButton;
-            FormStaticTextControl sortDescendingText;
-            FormStringControl filterString;
-            FormComboBoxControl filterComboBox;
             XppPrePostArgs preSourceCodeArgs = default(XppPrePostArgs);
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BootesAX7BoundGrid\\AxForm_BBGColumnFilterForm.xpp", "Dynamics.AX.Application.Forms.BBGColumnFilterForm::__InitMember", 0u);
-                int controlId1 = controlId("SortAscendingButton");
-                sortAscendingButton = (SortAscendingButton)control(controlId1);
-                SortAscendingButtonControl = sortAscendingButton;
-                int controlId2 = controlId("SortAscendingText");
-                sortAscendingText = (FormStaticTextControl)control(controlId2);
-                SortAscendingText = sortAscendingText;
-                int controlId3 = controlId("SortDescendingButton");
-                sortDescendingButton = (SortDescendingButton)control(controlId3);
-                SortDescendingButtonControl = sortDescendingButton;
-                int controlId4 = controlId("SortDescendingText");
-                sortDescendingText = (FormStaticTextControl)control(controlId4);
-                SortDescendingText = sortDescendingText;
-                int controlId5 = controlId("FilterString");
-                filterString = (FormStringControl)control(controlId5);
-                FilterString = filterString;
-                int controlId6 = controlId("FilterComboBox");
-                filterComboBox = (FormComboBoxControl)control(controlId6);
-                FilterComboBox = filterComboBox;
+                SortAscendingButtonControl = (SortAscendingButton)control(controlId("SortAscendingButton"));
+                SortAscendingText = (FormStaticTextControl)control(controlId("SortAscendingText"));
+                SortDescendingButtonControl = (SortDescendingButton)control(controlId("SortDescendingButton"));
+                SortDescendingText = (FormStaticTextControl)control(controlId("SortDescendingText"));
+                FilterString = (FormStringControl)control(controlId("FilterString"));
+                FilterComboBox = (FormComboBoxControl)control(controlId("FilterComboBox"));
                 if (Delegate___InitMember_1 != null || Delegate___InitMember_2 != null)
                 {
                     preSourceCodeArgs = new XppPrePostArgs(this);
@@ -288,37 +270,21 @@ namespace Dynamics.AX.Application.Forms
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BootesAX7BoundGrid\\AxForm_BBGColumnFilterForm.xpp", "Dynamics.AX.Application.Forms.BBGColumnFilterForm::__InitializeExtDesign", 37u);
-                Form form1 = ((xFormRun)formRun).form();
-                FormBuildDesign formBuildDesign = null;
-                FormBuildControl formBuildControl = null;
-                FormBuildGroupControl formBuildGroupControl = null;
-                FormBuildButtonControl formBuildButtonControl = null;
-                FormBuildStaticTextControl formBuildStaticTextControl = null;
-                FormBuildGroupControl formBuildGroupControl1 = null;
-                FormBuildButtonControl formBuildButtonControl1 = null;
-                FormBuildStaticTextControl formBuildStaticTextControl1 = null;
-                FormBuildStaticTextControl formBuildStaticTextControl2 = null;
-                FormBuildGroupControl formBuildGroupControl2 = null;
-                FormBuildStringControl formBuildStringControl = null;
-                FormBuildComboBoxControl formBuildComboBoxControl = null;
-                FormBuildGroupControl formBuildGroupControl3 = null;
-                FormBuildButtonControl formBuildButtonControl2 = null;
-                FormBuildButtonControl formBuildButtonControl3 = null;
-                formBuildDesign = form1.design();
-                formBuildGroupControl = formBuildDesign.addControl<FormBuildGroupControl>("SortAscendingGroup");
-                formBuildButtonControl = formBuildGroupControl.addControl<FormBuildButtonControl>("SortAscendingButton");
-                formBuildStaticTextControl = formBuildGroupControl.addControl<FormBuildStaticTextControl>("SortAscendingText");
-                formBuildGroupControl1 = formBuildDesign.addControl<FormBuildGroupControl>("SortDescendingGroup");
-                formBuildButtonControl1 = formBuildGroupControl1.addControl<FormBuildButtonControl>("SortDescendingButton");
-                formBuildStaticTextControl1 = formBuildGroupControl1.addControl<FormBuildStaticTextControl>("SortDescendingText");
-                formBuildStaticTextControl2 = formBuildDesign.addControl<FormBuildStaticTextControl>("FilterCaption");
-                formBuildGroupControl2 = formBuildDesign.addControl<FormBuildGroupControl>("FilterGroup");
-                formBuildStringControl = formBuildGroupControl2.addControl<FormBuildStringControl>("FilterString");
-                formBuildComboBoxControl = formBuildGroupControl2.addControl<FormBuildComboBoxControl>("FilterComboBox");
-                formBuildGroupControl3 = formBuildDesign.addControl<FormBuildGroupControl>("ButtonGroup");
-                formBuildButtonControl2 = formBuildGroupControl3.addControl<FormBuildButtonControl>("ApplyButton");
-                formBuildButtonControl3 = formBuildGroupControl3.addControl<FormBuildButtonControl>("ClearButton");
-                form = form1;
+                form = formRun.form();
+                FormBuildDesign formBuildDesign = form.design();
+                FormBuildGroupControl sortAscendingGroup = formBuildDesign.addControl<FormBuildGroupControl>("SortAscendingGroup");
+                sortAscendingGroup.addControl<FormBuildButtonControl>("SortAscendingButton");
+                sortAscendingGroup.addControl<FormBuildStaticTextControl>("SortAscendingText");
+                FormBuildGroupControl sortDescendingGroup = formBuildDesign.addControl<FormBuildGroupControl>("SortDescendingGroup");
+                sortDescendingGroup.addControl<FormBuildButtonControl>("SortDescendingButton");
+                sortDescendingGroup.addControl<FormBuildStaticTextControl>("SortDescendingText");
+                formBuildDesign.addControl<FormBuildStaticTextControl>("FilterCaption");
+                FormBuildGroupControl filterGroup = formBuildDesign.addControl<FormBuildGroupControl>("FilterGroup");
+                filterGroup.addControl<FormBuildStringControl>("FilterString");
+                filterGroup.addControl<FormBuildComboBoxControl>("FilterComboBox");
+                FormBuildGroupControl buttonGroup = formBuildDesign.addControl<FormBuildGroupControl>("ButtonGroup");
+                buttonGroup.addControl<FormBuildButtonControl>("ApplyButton");
+                buttonGroup.addControl<FormBuildButtonControl>("ClearButton");
             }
             finally
             {
