@@ -123,9 +123,9 @@ public partial class BBGColumn : FormCustomControlComponentBase
 		{
 			__k_BBGColumnId = PredefinedFunctions.ClassName2Id("BBGColumn");
 		}
-		catch (Exception e1)
+		catch (Exception exception)
 		{
-			throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e1);
+			throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
 		}
 	}
 
@@ -145,9 +145,9 @@ public partial class BBGColumn : FormCustomControlComponentBase
 	}
 
 	[DebuggerStepThrough]
-	protected override bool __shouldCallNew(Type _t)
+	protected override bool __shouldCallNew(Type _type)
 	{
-		return _t == typeof(BBGColumn);
+		return _type == typeof(BBGColumn);
 	}
 
 	[GeneratedCode("xppc", "7.0.0.0")]

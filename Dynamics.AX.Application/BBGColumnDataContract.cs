@@ -2,13 +2,10 @@
 
 namespace Dynamics.AX.Application
 {
-    using global::Dynamics.AX.Application;
-    using global::Microsoft.Dynamics.Ax.Xpp;
-    
     /// <summary>
     /// The <c>BBGColumnDataContract</c> class.
     /// </summary>
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(default(Microsoft.Dynamics.Ax.Xpp.CompilerElementType))]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [Dynamics.AX.Application.Attributes.DataContractAttribute()]
     [Dynamics.AX.Application.Attributes.SuppressBPWarningAttribute("BPErrorClassNewNotProtected", "Setting the new method to protected will break the compilation or the runtime execution")]

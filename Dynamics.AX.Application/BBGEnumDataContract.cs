@@ -53,9 +53,9 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerStepThrough]
-        protected override bool __shouldCallNew(System.Type t)
+        protected override bool __shouldCallNew(System.Type type)
         {
-            return (t == typeof(Dynamics.AX.Application.BBGEnumDataContract));
+            return (type == typeof(Dynamics.AX.Application.BBGEnumDataContract));
         }
 
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
@@ -63,103 +63,103 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGEnumDataContract.xpp", "Dynamics.AX.Application.BBGEnumDataContract::new", 0x11);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGEnumDataContract.xpp", "Dynamics.AX.Application.BBGEnumDataContract::new", 17);
                 base.@new();
                 this.m_sLabel = base.properties().addProperty("Label", Types.String);
                 this.m_iValue = base.properties().addProperty("Value", Types.Integer);
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGEnumDataContract.xpp", "Dynamics.AX.Application.BBGEnumDataContract::new", 0x11);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGEnumDataContract.xpp", "Dynamics.AX.Application.BBGEnumDataContract::new", 17);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute(), Dynamics.AX.Application.Attributes.DataMemberAttribute("Label")]
         public virtual string Label([In] string _sValue, [In, DefaultParameterValue(true)] bool _Get)
         {
-            XppPrePostArgs dsArgs = null;
-            string str;
+            XppPrePostArgs args = null;
+            string result;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGEnumDataContract.xpp", "Dynamics.AX.Application.BBGEnumDataContract::Label", 0x24);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGEnumDataContract.xpp", "Dynamics.AX.Application.BBGEnumDataContract::Label", 36);
                 if (_Get)
                 {
                     _sValue = CastHelper.ObjectToString(this.m_sLabel.parmValue());
                 }
                 if ((LabelPreHandler != null) || (LabelPostHandler != null))
                 {
-                    dsArgs = new XppPrePostArgs(this);
+                    args = new XppPrePostArgs(this);
                     if (LabelPreHandler != null)
                     {
-                        dsArgs.addArg("_sValue", _sValue);
-                        LabelPreHandler(dsArgs);
-                        _sValue = CastHelper.ObjectToString(dsArgs.getArg("_sValue"));
+                        args.addArg("_sValue", _sValue);
+                        LabelPreHandler(args);
+                        _sValue = CastHelper.ObjectToString(args.getArg("_sValue"));
                     }
                 }
                 if (!_Get)
                 {
                     this.m_sLabel.parmValue(_sValue);
                 }
-                str = _sValue;
+                result = _sValue;
                 if (LabelPostHandler != null)
                 {
-                    dsArgs.setArg("_sValue", _sValue);
-                    dsArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    dsArgs.setReturnValue(str);
-                    LabelPostHandler(dsArgs);
-                    _sValue = CastHelper.ObjectToString(dsArgs.getArg("_sValue"));
-                    str = CastHelper.ObjectToString(dsArgs.getReturnValue());
+                    args.setArg("_sValue", _sValue);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(result);
+                    LabelPostHandler(args);
+                    _sValue = CastHelper.ObjectToString(args.getArg("_sValue"));
+                    result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGEnumDataContract.xpp", "Dynamics.AX.Application.BBGEnumDataContract::Label", 0x24);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGEnumDataContract.xpp", "Dynamics.AX.Application.BBGEnumDataContract::Label", 36);
             }
-            return str;
+            return result;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute(), Dynamics.AX.Application.Attributes.DataMemberAttribute("Value")]
         public virtual int Value([In] int _iValue, [In, DefaultParameterValue(true)] bool _Get)
         {
-            XppPrePostArgs dsArgs = null;
-            int num;
+            XppPrePostArgs args = null;
+            int result;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGEnumDataContract.xpp", "Dynamics.AX.Application.BBGEnumDataContract::Value", 0x37);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGEnumDataContract.xpp", "Dynamics.AX.Application.BBGEnumDataContract::Value", 55);
                 if (_Get)
                 {
                     _iValue = CastHelper.ObjectToInt(this.m_iValue.parmValue());
                 }
                 if ((ValuePreHandler != null) || (ValuePostHandler != null))
                 {
-                    dsArgs = new XppPrePostArgs(this);
+                    args = new XppPrePostArgs(this);
                     if (ValuePreHandler != null)
                     {
-                        dsArgs.addArg("_iValue", _iValue);
-                        ValuePreHandler(dsArgs);
-                        _iValue = CastHelper.ObjectToInt(dsArgs.getArg("_iValue"));
+                        args.addArg("_iValue", _iValue);
+                        ValuePreHandler(args);
+                        _iValue = CastHelper.ObjectToInt(args.getArg("_iValue"));
                     }
                 }
                 if (!_Get)
                 {
                     this.m_iValue.parmValue(_iValue);
                 }
-                num = _iValue;
+                result = _iValue;
                 if (ValuePostHandler != null)
                 {
-                    dsArgs.setArg("_iValue", _iValue);
-                    dsArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    dsArgs.setReturnValue(num);
-                    ValuePostHandler(dsArgs);
-                    _iValue = CastHelper.ObjectToInt(dsArgs.getArg("_iValue"));
-                    num = CastHelper.ObjectToInt(dsArgs.getReturnValue());
+                    args.setArg("_iValue", _iValue);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(result);
+                    ValuePostHandler(args);
+                    _iValue = CastHelper.ObjectToInt(args.getArg("_iValue"));
+                    result = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGEnumDataContract.xpp", "Dynamics.AX.Application.BBGEnumDataContract::Value", 0x37);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGEnumDataContract.xpp", "Dynamics.AX.Application.BBGEnumDataContract::Value", 55);
             }
-            return num;
+            return result;
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]

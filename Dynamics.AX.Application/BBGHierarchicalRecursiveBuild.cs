@@ -3,7 +3,6 @@
  * reads or sets it, and declares an empty master-detail data contract.
  */
 using Dynamics.AX.Application.Attributes;
-using System.Dynamic;
 
 namespace Dynamics.AX.Application
 {

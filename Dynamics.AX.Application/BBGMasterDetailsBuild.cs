@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     using System.CodeDom.Compiler;
     using System.Diagnostics;
 
-    [CompilerTypeAttribute((CompilerElementType) 0)]
+    [CompilerTypeAttribute(CompilerElementType.Class)]
     public class BBGMasterDetailsBuild : XppObjectBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(BBGMasterDetailsBuild), (object) this);
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(BBGMasterDetailsBuild), this);
             }
         }
 

@@ -3,7 +3,6 @@
  * and write directly. The class has no behavior beyond the runtime class id, which is resolved in
  * its static constructor and returned by handle.
  */
-using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 using System;
 using System.Diagnostics;

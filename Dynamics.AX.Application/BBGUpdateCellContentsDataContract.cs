@@ -7,7 +7,6 @@
  * flag, and lets optional static pre and post handlers replace the value and the result. The
  * serializer reaches the accessors through the __k_ properties.
  */
-using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 using System;
 using System.ComponentModel;

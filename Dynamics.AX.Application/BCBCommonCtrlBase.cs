@@ -22,8 +22,7 @@ namespace Dynamics.AX.Application
         {
             try
             {
-                int nativeHandle = PredefinedFunctions.ClassName2Id("BCBCommonCtrlBase");
-                __k_BCBCommonCtrlBaseId = nativeHandle;
+                __k_BCBCommonCtrlBaseId = PredefinedFunctions.ClassName2Id("BCBCommonCtrlBase");
             }
             catch (Exception ex)
             {
