@@ -11,14 +11,14 @@ namespace Dynamics.AX.Application
     using System.Runtime.Serialization;
     using System.Collections.Generic;
 
-    [CompilerTypeAttribute((CompilerElementType) 0), System.Runtime.Serialization.DataContractAttribute, Dynamics.AX.Application.Attributes.DataContractAttribute, SuppressBPWarning("BPErrorClassNewNotProtected", "Setting the new method to protected will break the compilation or the runtime execution")]
+    [CompilerTypeAttribute(CompilerElementType.Class), System.Runtime.Serialization.DataContractAttribute, Dynamics.AX.Application.Attributes.DataContractAttribute, SuppressBPWarning("BPErrorClassNewNotProtected", "Setting the new method to protected will break the compilation or the runtime execution")]
     public partial class BBGColumnsDataContract : FormDataContract
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_BBGColumnsDataContractId;
         protected FormProperty m_oColumnList;
-        public static XppPrePostDelegate _preCall_2;
-        public static XppPrePostDelegate _postCall_2;
+        public static XppPrePostDelegate ColumnListPreHandler;
+        public static XppPrePostDelegate ColumnListPostHandler;
 
         [DebuggerHidden]
         public BBGColumnsDataContract()
@@ -77,38 +77,38 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute("ColumnList"), DataCollectionAttribute(Types.Class, "BBGColumnDataContract")]
-        public virtual List ColumnList([In] List _oValue, [In, DefaultParameterValue(true)] bool _call_postfix)
+        public virtual List ColumnList([In] List _oValue, [In, DefaultParameterValue(true)] bool _isPropertyGet)
         {
             XppPrePostArgs args = null;
             List ret;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGColumnsDataContract.xpp", "Dynamics.AX.Application.BBGColumnsDataContract::ColumnList", 34);
-                if (_call_postfix)
+                if (_isPropertyGet)
                 {
                     _oValue = (List) this.m_oColumnList.parmValue();
                 }
-                if ((_preCall_2 != null) || (_postCall_2 != null))
+                if ((ColumnListPreHandler != null) || (ColumnListPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (_preCall_2 != null)
+                    if (ColumnListPreHandler != null)
                     {
                         args.addArg("_oValue", _oValue);
-                        _preCall_2(args);
+                        ColumnListPreHandler(args);
                         _oValue = (List) args.getArg("_oValue");
                     }
                 }
-                if (!_call_postfix)
+                if (!_isPropertyGet)
                 {
                     this.m_oColumnList.parmValue(_oValue);
                 }
                 ret = _oValue;
-                if (_postCall_2 != null)
+                if (ColumnListPostHandler != null)
                 {
                     args.setArg("_oValue", _oValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    _postCall_2(args);
+                    ColumnListPostHandler(args);
                     _oValue = (List) args.getArg("_oValue");
                     ret = (List) args.getReturnValue();
                 }
@@ -126,13 +126,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(BBGColumnsDataContract), (object) this);
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(BBGColumnsDataContract), this);
             }
         }
 
         #endregion
 
-        #region smDataContractMethods: 
         [OnDeserializing]
         private void OnDeserializing(StreamingContext _context)
         {
@@ -140,11 +139,7 @@ namespace Dynamics.AX.Application
 
         }
 
-        #region smCreatedOnLine: dttmDataContract; 
-
         [System.Runtime.Serialization.DataMemberAttribute(Name = "ColumnList"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public virtual List<object> __k_ColumnList { get { return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<object>(this.ColumnList()); } set { this.ColumnList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<object>(value, (Microsoft.Dynamics.Ax.Xpp.Types) 12)); } }
-        #endregion
-        #endregion
+        public virtual List<object> __k_ColumnList { get { return Microsoft.Dynamics.Ax.Xpp.List.XppCollectionToDotNetCollection<object>(this.ColumnList()); } set { this.ColumnList(Microsoft.Dynamics.Ax.Xpp.List.DotNetCollectionToXppCollection<object>(value, Microsoft.Dynamics.Ax.Xpp.Types.Class)); } }
     }
 }

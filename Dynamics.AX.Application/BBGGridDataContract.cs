@@ -29,8 +29,8 @@ namespace Dynamics.AX.Application
 
         public BBGGridDataContract()
         {
-            // The base class decides through the virtual check whether @new runs during
-            // construction.
+            // @new runs only when __shouldCallNew, which a subclass may override, accepts this
+            // type.
             if (__shouldCallNew(typeof(BBGGridDataContract)))
             {
                 @new();
@@ -71,8 +71,9 @@ namespace Dynamics.AX.Application
         {
             // When _useDefault is true, which is the default, the argument is ignored and replaced
             // by the stored value. When it is false, the argument is written and returned
-            // unchanged. For example, GridType(3, false) stores and returns 3, and a later
-            // GridType() returns 3; GridType(0) stores 0, as an X++ call with one argument does.
+            // unchanged. For example, InViewMode(true, false) stores and returns true, and a later
+            // InViewMode() returns true; InViewMode(false) stores false, as an X++ call with one
+            // argument does.
             if (_useDefault)
             {
                 _bValue = CastHelper.ToBoolean(m_bInViewMode.parmValue());
@@ -189,8 +190,8 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Publishes the flag to DataContractSerializer as InViewModeA, the same name used by the
-        /// X++ DataMember attribute on the accessor, so both serializers use matching member names.
+        /// Publishes the flag to the JSON serializer as InViewModeA, the same name as the X++
+        /// DataMember attribute on the accessor.
         /// </summary>
         [DataMember(Name = "InViewModeA")]
         public virtual bool __k_InViewMode

@@ -10,14 +10,14 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using System.Runtime.Serialization;
 
-    [CompilerTypeAttribute((CompilerElementType) 0), System.Runtime.Serialization.DataContractAttribute, Dynamics.AX.Application.Attributes.DataContractAttribute, SuppressBPWarning("BPErrorClassNewNotProtected", "Setting the new method to protected will break the compilation or the runtime execution")]
+    [CompilerTypeAttribute(CompilerElementType.Class), System.Runtime.Serialization.DataContractAttribute, Dynamics.AX.Application.Attributes.DataContractAttribute, SuppressBPWarning("BPErrorClassNewNotProtected", "Setting the new method to protected will break the compilation or the runtime execution")]
     public partial class BBGHierarchicalRecursiveDataContract : FormDataContract
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_BBGHierarchicalRecursiveDataContractId;
         protected FormProperty m_sParentField;
-        public static XppPrePostDelegate _preCall_3;
-        public static XppPrePostDelegate _postCall_3;
+        public static XppPrePostDelegate ParentFieldPreHandler;
+        public static XppPrePostDelegate ParentFieldPostHandler;
 
         [DebuggerHidden]
         public BBGHierarchicalRecursiveDataContract()
@@ -75,38 +75,38 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute("ParentField")]
-        public virtual string ParentField([In] string _sValue, [In, DefaultParameterValue(true)] bool _call_postfix)
+        public virtual string ParentField([In] string _sValue, [In, DefaultParameterValue(true)] bool _isPropertyGet)
         {
             XppPrePostArgs args = null;
             string ret;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGHierarchicalRecursiveDataContract.xpp", "Dynamics.AX.Application.BBGHierarchicalRecursiveDataContract::ParentField", 34);
-                if (_call_postfix)
+                if (_isPropertyGet)
                 {
                     _sValue = CastHelper.ObjectToString(this.m_sParentField.parmValue());
                 }
-                if ((_preCall_3 != null) || (_postCall_3 != null))
+                if ((ParentFieldPreHandler != null) || (ParentFieldPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (_preCall_3 != null)
+                    if (ParentFieldPreHandler != null)
                     {
                         args.addArg("_sValue", _sValue);
-                        _preCall_3(args);
+                        ParentFieldPreHandler(args);
                         _sValue = CastHelper.ObjectToString(args.getArg("_sValue"));
                     }
                 }
-                if (!_call_postfix)
+                if (!_isPropertyGet)
                 {
                     this.m_sParentField.parmValue(_sValue);
                 }
                 ret = _sValue;
-                if (_postCall_3 != null)
+                if (ParentFieldPostHandler != null)
                 {
                     args.setArg("_sValue", _sValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    _postCall_3(args);
+                    ParentFieldPostHandler(args);
                     _sValue = CastHelper.ObjectToString(args.getArg("_sValue"));
                     ret = CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -124,13 +124,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(BBGHierarchicalRecursiveDataContract), (object) this);
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(BBGHierarchicalRecursiveDataContract), this);
             }
         }
 
         #endregion
 
-        #region smDataContractMethods: 
         [OnDeserializing]
         private void OnDeserializing(StreamingContext _context)
         {
@@ -138,11 +137,7 @@ namespace Dynamics.AX.Application
 
         }
 
-        #region smCreatedOnLine: dttmDataContract; 
-
         [System.Runtime.Serialization.DataMemberAttribute(Name = "ParentField"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public virtual string __k_ParentField { get { return this.ParentField(); } set { this.ParentField(value); } }
-        #endregion
-        #endregion
     }
 }

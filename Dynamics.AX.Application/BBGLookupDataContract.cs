@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using System.Runtime.Serialization;
 
-    [CompilerTypeAttribute((CompilerElementType) 0), System.Runtime.Serialization.DataContractAttribute, Dynamics.AX.Application.Attributes.DataContractAttribute, SuppressBPWarning("BPErrorClassNewNotProtected", "Setting the new method to protected will break the compilation or the runtime execution")]
+    [CompilerTypeAttribute(CompilerElementType.Class), System.Runtime.Serialization.DataContractAttribute, Dynamics.AX.Application.Attributes.DataContractAttribute, SuppressBPWarning("BPErrorClassNewNotProtected", "Setting the new method to protected will break the compilation or the runtime execution")]
     public partial class BBGLookupDataContract : FormDataContract
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -18,12 +18,12 @@ namespace Dynamics.AX.Application
         protected FormProperty m_sColumnKey;
         protected FormProperty m_sControlGuid;
         protected FormProperty m_sLookupValue;
-        public static XppPrePostDelegate _preCall_3;
-        public static XppPrePostDelegate _postCall_3;
-        public static XppPrePostDelegate _preCall_4;
-        public static XppPrePostDelegate _postCall_4;
-        public static XppPrePostDelegate _preCall_5;
-        public static XppPrePostDelegate _postCall_5;
+        public static XppPrePostDelegate ColumnKeyPreHandler;
+        public static XppPrePostDelegate ColumnKeyPostHandler;
+        public static XppPrePostDelegate ControlGuidPreHandler;
+        public static XppPrePostDelegate ControlGuidPostHandler;
+        public static XppPrePostDelegate LookupValuePreHandler;
+        public static XppPrePostDelegate LookupValuePostHandler;
 
         [DebuggerHidden]
         public BBGLookupDataContract()
@@ -83,38 +83,38 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute("ColumnKeyA")]
-        public virtual string ColumnKey([In] string _sValue, [In, DefaultParameterValue(true)] bool _call_postfix)
+        public virtual string ColumnKey([In] string _sValue, [In, DefaultParameterValue(true)] bool _isPropertyGet)
         {
             XppPrePostArgs args = null;
             string ret;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGLookupDataContract.xpp", "Dynamics.AX.Application.BBGLookupDataContract::ColumnKey", 37);
-                if (_call_postfix)
+                if (_isPropertyGet)
                 {
                     _sValue = CastHelper.ObjectToString(this.m_sColumnKey.parmValue());
                 }
-                if ((_preCall_3 != null) || (_postCall_3 != null))
+                if ((ColumnKeyPreHandler != null) || (ColumnKeyPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (_preCall_3 != null)
+                    if (ColumnKeyPreHandler != null)
                     {
                         args.addArg("_sValue", _sValue);
-                        _preCall_3(args);
+                        ColumnKeyPreHandler(args);
                         _sValue = CastHelper.ObjectToString(args.getArg("_sValue"));
                     }
                 }
-                if (!_call_postfix)
+                if (!_isPropertyGet)
                 {
                     this.m_sColumnKey.parmValue(_sValue);
                 }
                 ret = _sValue;
-                if (_postCall_3 != null)
+                if (ColumnKeyPostHandler != null)
                 {
                     args.setArg("_sValue", _sValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    _postCall_3(args);
+                    ColumnKeyPostHandler(args);
                     _sValue = CastHelper.ObjectToString(args.getArg("_sValue"));
                     ret = CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -127,38 +127,38 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute("ControlGuidA")]
-        public virtual string ControlGuid([In] string _sValue, [In, DefaultParameterValue(true)] bool _call_postfix)
+        public virtual string ControlGuid([In] string _sValue, [In, DefaultParameterValue(true)] bool _isPropertyGet)
         {
             XppPrePostArgs args = null;
             string ret;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGLookupDataContract.xpp", "Dynamics.AX.Application.BBGLookupDataContract::ControlGuid", 56);
-                if (_call_postfix)
+                if (_isPropertyGet)
                 {
                     _sValue = CastHelper.ObjectToString(this.m_sControlGuid.parmValue());
                 }
-                if ((_preCall_4 != null) || (_postCall_4 != null))
+                if ((ControlGuidPreHandler != null) || (ControlGuidPostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (_preCall_4 != null)
+                    if (ControlGuidPreHandler != null)
                     {
                         args.addArg("_sValue", _sValue);
-                        _preCall_4(args);
+                        ControlGuidPreHandler(args);
                         _sValue = CastHelper.ObjectToString(args.getArg("_sValue"));
                     }
                 }
-                if (!_call_postfix)
+                if (!_isPropertyGet)
                 {
                     this.m_sControlGuid.parmValue(_sValue);
                 }
                 ret = _sValue;
-                if (_postCall_4 != null)
+                if (ControlGuidPostHandler != null)
                 {
                     args.setArg("_sValue", _sValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    _postCall_4(args);
+                    ControlGuidPostHandler(args);
                     _sValue = CastHelper.ObjectToString(args.getArg("_sValue"));
                     ret = CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -171,38 +171,38 @@ namespace Dynamics.AX.Application
         }
 
         [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute("LookupValueA")]
-        public virtual string LookupValue([In] string _sValue, [In, DefaultParameterValue(true)] bool _call_postfix)
+        public virtual string LookupValue([In] string _sValue, [In, DefaultParameterValue(true)] bool _isPropertyGet)
         {
             XppPrePostArgs args = null;
             string ret;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGLookupDataContract.xpp", "Dynamics.AX.Application.BBGLookupDataContract::LookupValue", 75);
-                if (_call_postfix)
+                if (_isPropertyGet)
                 {
                     _sValue = CastHelper.ObjectToString(this.m_sLookupValue.parmValue());
                 }
-                if ((_preCall_5 != null) || (_postCall_5 != null))
+                if ((LookupValuePreHandler != null) || (LookupValuePostHandler != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (_preCall_5 != null)
+                    if (LookupValuePreHandler != null)
                     {
                         args.addArg("_sValue", _sValue);
-                        _preCall_5(args);
+                        LookupValuePreHandler(args);
                         _sValue = CastHelper.ObjectToString(args.getArg("_sValue"));
                     }
                 }
-                if (!_call_postfix)
+                if (!_isPropertyGet)
                 {
                     this.m_sLookupValue.parmValue(_sValue);
                 }
                 ret = _sValue;
-                if (_postCall_5 != null)
+                if (LookupValuePostHandler != null)
                 {
                     args.setArg("_sValue", _sValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(ret);
-                    _postCall_5(args);
+                    LookupValuePostHandler(args);
                     _sValue = CastHelper.ObjectToString(args.getArg("_sValue"));
                     ret = CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -220,21 +220,18 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(BBGLookupDataContract), (object) this);
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(BBGLookupDataContract), this);
             }
         }
 
         #endregion
 
-        #region smDataContractMethods: 
         [OnDeserializing]
         private void OnDeserializing(StreamingContext _context)
         {
             this.__InitFields();
 
         }
-
-        #region smCreatedOnLine: dttmDataContract; 
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = "ColumnKeyA"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public virtual string __k_ColumnKey { get { return this.ColumnKey(); } set { this.ColumnKey(value); } }
@@ -244,7 +241,5 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.Serialization.DataMemberAttribute(Name = "LookupValueA"), DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public virtual string __k_LookupValue { get { return this.LookupValue(); } set { this.LookupValue(value); } }
-        #endregion
-        #endregion
     }
 }
