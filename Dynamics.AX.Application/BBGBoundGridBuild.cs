@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate GridTypePreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate GridTypePostHandler;
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.FormDesignPropertyAttribute("Grid Type", "Data")]
-        public virtual BBGGridType GridType([System.Runtime.InteropServices.InAttribute()] BBGGridType _yValue, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool flag)
+        public virtual BBGGridType GridType([System.Runtime.InteropServices.InAttribute()] BBGGridType _yValue, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isPropertyGet)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             BBGGridType result;
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGBoundGridBuild.xpp", "Dynamics.AX.Application.BBGBoundGridBuild::GridType", 31);
 
-                if (flag)
+                if (_isPropertyGet)
                 {
                     _yValue = this.m_yGridType;
                 }
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (!flag)
+                if (!_isPropertyGet)
                 {
                     this.m_yGridType = _yValue;
                 }
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate OverflowHideLevelPreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate OverflowHideLevelPostHandler;
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.FormDesignPropertyAttribute("Overflow Hide Level", "Data")]
-        public virtual int OverflowHideLevel([System.Runtime.InteropServices.InAttribute()] int _iValue, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool flag)
+        public virtual int OverflowHideLevel([System.Runtime.InteropServices.InAttribute()] int _iValue, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isPropertyGet)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             int result;
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGBoundGridBuild.xpp", "Dynamics.AX.Application.BBGBoundGridBuild::OverflowHideLevel", 50);
 
-                if (flag)
+                if (_isPropertyGet)
                 {
                     _iValue = this.m_iOverflowHideLevel;
                 }
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (!flag)
+                if (!_isPropertyGet)
                 {
                     this.m_iOverflowHideLevel = _iValue;
                 }
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DataSourcePreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DataSourcePostHandler;
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.FormDesignPropertyAttribute("Data Source", "Data"), Dynamics.AX.Application.Attributes.FormDesignPropertyDataSourceAttribute()]
-        public virtual string DataSource([System.Runtime.InteropServices.InAttribute()] string _sValue, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool flag)
+        public virtual string DataSource([System.Runtime.InteropServices.InAttribute()] string _sValue, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isPropertyGet)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             string result;
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGBoundGridBuild.xpp", "Dynamics.AX.Application.BBGBoundGridBuild::DataSource", 69);
 
-                if (flag)
+                if (_isPropertyGet)
                 {
                     _sValue = this.m_sDataSource;
                 }
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (!flag)
+                if (!_isPropertyGet)
                 {
                     this.m_sDataSource = _sValue;
                 }
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate HierarchicalRecursiveBuildPreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate HierarchicalRecursiveBuildPostHandler;
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.FormDesignComponentAttribute("Hierarchical Recursive Grid Properties")]
-        public virtual BBGHierarchicalRecursiveBuild HierarchicalRecursiveBuild([System.Runtime.InteropServices.InAttribute()] BBGHierarchicalRecursiveBuild _oValue, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool flag)
+        public virtual BBGHierarchicalRecursiveBuild HierarchicalRecursiveBuild([System.Runtime.InteropServices.InAttribute()] BBGHierarchicalRecursiveBuild _oValue, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isPropertyGet)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             BBGHierarchicalRecursiveBuild result;
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGBoundGridBuild.xpp", "Dynamics.AX.Application.BBGBoundGridBuild::HierarchicalRecursiveBuild", 89);
 
-                if (flag)
+                if (_isPropertyGet)
                 {
                     _oValue = this.m_oHierarchicalRecursiveBuild;
                 }
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (!flag)
+                if (!_isPropertyGet)
                 {
                     this.m_oHierarchicalRecursiveBuild = _oValue;
                 }
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ColumnsPreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ColumnsPostHandler;
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.FormDesignComponentCollectionAttribute("Columns"), Dynamics.AX.Application.Attributes.FormDesignComponentValidChildAttribute("BBGColumn", "Column")]
-        public virtual Microsoft.Dynamics.Ax.Xpp.List Columns([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.List _oList, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool flag)
+        public virtual Microsoft.Dynamics.Ax.Xpp.List Columns([System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.List _oList, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isPropertyGet)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             Microsoft.Dynamics.Ax.Xpp.List result;
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGBoundGridBuild.xpp", "Dynamics.AX.Application.BBGBoundGridBuild::Columns", 108);
 
-                if (flag)
+                if (_isPropertyGet)
                 {
                     _oList = this.m_oColumns;
                 }
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (!flag)
+                if (!_isPropertyGet)
                 {
                     this.m_oColumns = _oList;
                 }

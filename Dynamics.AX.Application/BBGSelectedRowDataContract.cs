@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ControlGuidPreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ControlGuidPostHandler;
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute("ControlGuidA")]
-        public virtual string ControlGuid([System.Runtime.InteropServices.InAttribute()] string _sValue, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool flag)
+        public virtual string ControlGuid([System.Runtime.InteropServices.InAttribute()] string _sValue, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isPropertyGet)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             string result;
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGSelectedRowDataContract.xpp", "Dynamics.AX.Application.BBGSelectedRowDataContract::ControlGuid", 37);
 
-                if (flag)
+                if (_isPropertyGet)
                 {
                     _sValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(this.m_sControlGuid.parmValue());
                 }
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (!flag)
+                if (!_isPropertyGet)
                 {
                     this.m_sControlGuid.parmValue(_sValue);
                 }
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate CanMovePreHandler;
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate CanMovePostHandler;
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Dynamics.AX.Application.Attributes.DataMemberAttribute("CanMoveA")]
-        public virtual int CanMove([System.Runtime.InteropServices.InAttribute()] int _bValue, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool flag)
+        public virtual int CanMove([System.Runtime.InteropServices.InAttribute()] int _bValue, [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _isPropertyGet)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             int result;
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GaldanoAX7BoundGrid\\AxClass_BBGSelectedRowDataContract.xpp", "Dynamics.AX.Application.BBGSelectedRowDataContract::CanMove", 57);
 
-                if (flag)
+                if (_isPropertyGet)
                 {
                     _bValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(this.m_bCanMove.parmValue());
                 }
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (!flag)
+                if (!_isPropertyGet)
                 {
                     this.m_bCanMove.parmValue(_bValue);
                 }

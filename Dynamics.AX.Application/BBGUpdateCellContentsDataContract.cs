@@ -44,16 +44,6 @@ namespace Dynamics.AX.Application
         /// one is non-null, its accessor calls it. A pre handler can replace the incoming value,
         /// and a post handler can replace the value that is returned.
         /// </summary>
-        public static XppPrePostDelegate preParmRowCurrentAEventHandler;
-        public static XppPrePostDelegate postParmRowCurrentAEventHandler;
-        public static XppPrePostDelegate preParmNewValueAEventHandler;
-        public static XppPrePostDelegate postParmNewValueAEventHandler;
-        public static XppPrePostDelegate preParmRowRecIdAEventHandler;
-        public static XppPrePostDelegate postParmRowRecIdAEventHandler;
-        public static XppPrePostDelegate preParmColumnKeyAEventHandler;
-        public static XppPrePostDelegate postParmColumnKeyAEventHandler;
-        public static XppPrePostDelegate preParmControlGuidAEventHandler;
-        public static XppPrePostDelegate postParmControlGuidAEventHandler;
         public static XppPrePostDelegate RowCurrentPreHandler;
         public static XppPrePostDelegate RowCurrentPostHandler;
         public static XppPrePostDelegate NewValuePreHandler;
@@ -155,13 +145,13 @@ namespace Dynamics.AX.Application
                 // The args object is created only when at least one handler is set. Because the
                 // post handler is checked within this condition, the post block below always finds
                 // xppPrePostArgs assigned.
-                if (BBGUpdateCellContentsDataContract.preParmRowCurrentAEventHandler != null || BBGUpdateCellContentsDataContract.postParmRowCurrentAEventHandler != null)
+                if (RowCurrentPreHandler != null || RowCurrentPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (BBGUpdateCellContentsDataContract.preParmRowCurrentAEventHandler != null)
+                    if (RowCurrentPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_iValue", _iValue);
-                        BBGUpdateCellContentsDataContract.preParmRowCurrentAEventHandler(xppPrePostArgs);
+                        RowCurrentPreHandler(xppPrePostArgs);
                         // The value is read back after the pre handler, so on a set the value that
                         // gets stored is the one the handler left. For example, if the handler
                         // turns 1 into 0, then 0 is stored.
@@ -175,19 +165,18 @@ namespace Dynamics.AX.Application
                     // stored property.
                     m_bRowCurrent.parmValue(_iValue);
                 }
-                int _result = _iValue;
-                if (BBGUpdateCellContentsDataContract.postParmRowCurrentAEventHandler != null)
+                xppRetVal = _iValue;
+                if (RowCurrentPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_iValue", _iValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     // The post handler receives the result as its return value and may replace it.
                     // Only the return value it leaves is passed back to the caller.
-                    xppPrePostArgs.setReturnValue(_result);
-                    BBGUpdateCellContentsDataContract.postParmRowCurrentAEventHandler(xppPrePostArgs);
+                    xppPrePostArgs.setReturnValue(xppRetVal);
+                    RowCurrentPostHandler(xppPrePostArgs);
                     _iValue = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_iValue"));
-                    _result = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
+                    xppRetVal = CastHelper.ObjectToInt(xppPrePostArgs.getReturnValue());
                 }
-                xppRetVal = _result;
             }
             finally
             {
@@ -217,13 +206,13 @@ namespace Dynamics.AX.Application
                     // the property is returned as a string.
                     _sValue = CastHelper.ObjectToString(m_sNewValue.parmValue());
                 }
-                if (BBGUpdateCellContentsDataContract.preParmNewValueAEventHandler != null || BBGUpdateCellContentsDataContract.postParmNewValueAEventHandler != null)
+                if (NewValuePreHandler != null || NewValuePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (BBGUpdateCellContentsDataContract.preParmNewValueAEventHandler != null)
+                    if (NewValuePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_sValue", _sValue);
-                        BBGUpdateCellContentsDataContract.preParmNewValueAEventHandler(xppPrePostArgs);
+                        NewValuePreHandler(xppPrePostArgs);
                         _sValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_sValue"));
                     }
                 }
@@ -233,17 +222,16 @@ namespace Dynamics.AX.Application
                     // chance to replace it.
                     m_sNewValue.parmValue(_sValue);
                 }
-                string _result = _sValue;
-                if (BBGUpdateCellContentsDataContract.postParmNewValueAEventHandler != null)
+                xppRetVal = _sValue;
+                if (NewValuePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_sValue", _sValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue(_result);
-                    BBGUpdateCellContentsDataContract.postParmNewValueAEventHandler(xppPrePostArgs);
+                    xppPrePostArgs.setReturnValue(xppRetVal);
+                    NewValuePostHandler(xppPrePostArgs);
                     _sValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_sValue"));
-                    _result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                    xppRetVal = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
-                xppRetVal = _result;
             }
             finally
             {
@@ -270,13 +258,13 @@ namespace Dynamics.AX.Application
                     // is kept.
                     _lValue = CastHelper.ObjectToInt64(m_lRowRecId.parmValue());
                 }
-                if (BBGUpdateCellContentsDataContract.preParmRowRecIdAEventHandler != null || BBGUpdateCellContentsDataContract.postParmRowRecIdAEventHandler != null)
+                if (RowRecIdPreHandler != null || RowRecIdPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (BBGUpdateCellContentsDataContract.preParmRowRecIdAEventHandler != null)
+                    if (RowRecIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_lValue", _lValue);
-                        BBGUpdateCellContentsDataContract.preParmRowRecIdAEventHandler(xppPrePostArgs);
+                        RowRecIdPreHandler(xppPrePostArgs);
                         _lValue = CastHelper.ObjectToInt64(xppPrePostArgs.getArg("_lValue"));
                     }
                 }
@@ -285,17 +273,16 @@ namespace Dynamics.AX.Application
                     // The possibly handler-adjusted id is written to the property here.
                     m_lRowRecId.parmValue(_lValue);
                 }
-                long _result = _lValue;
-                if (BBGUpdateCellContentsDataContract.postParmRowRecIdAEventHandler != null)
+                xppRetVal = _lValue;
+                if (RowRecIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_lValue", _lValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue(_result);
-                    BBGUpdateCellContentsDataContract.postParmRowRecIdAEventHandler(xppPrePostArgs);
+                    xppPrePostArgs.setReturnValue(xppRetVal);
+                    RowRecIdPostHandler(xppPrePostArgs);
                     _lValue = CastHelper.ObjectToInt64(xppPrePostArgs.getArg("_lValue"));
-                    _result = CastHelper.ObjectToInt64(xppPrePostArgs.getReturnValue());
+                    xppRetVal = CastHelper.ObjectToInt64(xppPrePostArgs.getReturnValue());
                 }
-                xppRetVal = _result;
             }
             finally
             {
@@ -320,13 +307,13 @@ namespace Dynamics.AX.Application
                 {
                     _sValue = CastHelper.ObjectToString(m_sColumnKey.parmValue());
                 }
-                if (BBGUpdateCellContentsDataContract.preParmColumnKeyAEventHandler != null || BBGUpdateCellContentsDataContract.postParmColumnKeyAEventHandler != null)
+                if (ColumnKeyPreHandler != null || ColumnKeyPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (BBGUpdateCellContentsDataContract.preParmColumnKeyAEventHandler != null)
+                    if (ColumnKeyPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_sValue", _sValue);
-                        BBGUpdateCellContentsDataContract.preParmColumnKeyAEventHandler(xppPrePostArgs);
+                        ColumnKeyPreHandler(xppPrePostArgs);
                         _sValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_sValue"));
                     }
                 }
@@ -335,17 +322,16 @@ namespace Dynamics.AX.Application
                     // The key is stored only in set mode, after the pre handler.
                     m_sColumnKey.parmValue(_sValue);
                 }
-                string _result = _sValue;
-                if (BBGUpdateCellContentsDataContract.postParmColumnKeyAEventHandler != null)
+                xppRetVal = _sValue;
+                if (ColumnKeyPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_sValue", _sValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue(_result);
-                    BBGUpdateCellContentsDataContract.postParmColumnKeyAEventHandler(xppPrePostArgs);
+                    xppPrePostArgs.setReturnValue(xppRetVal);
+                    ColumnKeyPostHandler(xppPrePostArgs);
                     _sValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_sValue"));
-                    _result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                    xppRetVal = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
-                xppRetVal = _result;
             }
             finally
             {
@@ -370,13 +356,13 @@ namespace Dynamics.AX.Application
                 {
                     _sValue = CastHelper.ObjectToString(m_sControlGuid.parmValue());
                 }
-                if (BBGUpdateCellContentsDataContract.preParmControlGuidAEventHandler != null || BBGUpdateCellContentsDataContract.postParmControlGuidAEventHandler != null)
+                if (ControlGuidPreHandler != null || ControlGuidPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (BBGUpdateCellContentsDataContract.preParmControlGuidAEventHandler != null)
+                    if (ControlGuidPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_sValue", _sValue);
-                        BBGUpdateCellContentsDataContract.preParmControlGuidAEventHandler(xppPrePostArgs);
+                        ControlGuidPreHandler(xppPrePostArgs);
                         _sValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_sValue"));
                     }
                 }
@@ -385,17 +371,16 @@ namespace Dynamics.AX.Application
                     // The identifier is stored only in set mode, after the pre handler.
                     m_sControlGuid.parmValue(_sValue);
                 }
-                string _result = _sValue;
-                if (BBGUpdateCellContentsDataContract.postParmControlGuidAEventHandler != null)
+                xppRetVal = _sValue;
+                if (ControlGuidPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_sValue", _sValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue(_result);
-                    BBGUpdateCellContentsDataContract.postParmControlGuidAEventHandler(xppPrePostArgs);
+                    xppPrePostArgs.setReturnValue(xppRetVal);
+                    ControlGuidPostHandler(xppPrePostArgs);
                     _sValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_sValue"));
-                    _result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                    xppRetVal = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
-                xppRetVal = _result;
             }
             finally
             {
