@@ -1,9 +1,6 @@
 namespace Dynamics.AX.Application
 {
-	using Microsoft.Dynamics.Ax.Xpp;
-	using System;
 	using Microsoft.Dynamics.Ax.Xpp.AxShared;
-	using Microsoft.Dynamics.Ax.Xpp.SpecialClass;
 
 	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.AxClass)]
 	[Dynamics.AX.Application.Attributes.FormControlAttribute("BBGBoundGrid", "BBGBoundGrid", "BBGBoundGridBuild")]
@@ -349,7 +346,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				m_lRecordCreatedKey = m_lRecordCreatedKey + 1; // Plus operation
+				m_lRecordCreatedKey = m_lRecordCreatedKey + 1;
 
 				this.RecordCreated(m_lRecordCreatedKey);
 
@@ -445,7 +442,7 @@ namespace Dynamics.AX.Application
 						else if (m_yPendingWriteOperation == Dynamics.AX.Application.BBGPendingWriteOperation.Insert)
 						{
 							common.Insert();
-							this.InsertRecId(m_lRecordCreatedKey + "|" + common.RecId); // Plus operation
+							this.InsertRecId(m_lRecordCreatedKey + "|" + common.RecId);
 							BBGTempKeyToRecId tempKeyToRecId = new Dynamics.AX.Application.BBGTempKeyToRecId();
 							tempKeyToRecId.m_lTempRecId = m_lRecordCreatedKey;
 							tempKeyToRecId.m_lRecId = common.RecId;
@@ -1068,7 +1065,7 @@ namespace Dynamics.AX.Application
 				Dynamics.AX.Application.BBGBoundGridBuild gridBuild = (Dynamics.AX.Application.BBGBoundGridBuild)this.build();
 				Dynamics.AX.Application.FormDataSource formDataSource = (Dynamics.AX.Application.FormDataSource)this.formRun().dataSource(gridBuild.DataSource());
 
-				Microsoft.Dynamics.Ax.Xpp.DictTable dictTable = (Microsoft.Dynamics.Ax.Xpp.DictTable)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Microsoft.Dynamics.Ax.Xpp.DictTable(formDataSource.table())).VerifyKernelClass();
+				Microsoft.Dynamics.Ax.Xpp.DictTable dictTable = (Microsoft.Dynamics.Ax.Xpp.DictTable)new Microsoft.Dynamics.Ax.Xpp.DictTable(formDataSource.table()).VerifyKernelClass();
 				int fieldId = dictTable.Fieldname2id("RecId");
 				if (!this.mp_UpdateRecord())
 				{
@@ -1167,12 +1164,12 @@ namespace Dynamics.AX.Application
 				int bbgColumnOrdinal = 0;
 				bool isValid = true;
 
-				if (((Dynamics.AX.Application.FormContainerControl)this).widthMode() == 2)
+				if (this.widthMode() == 2)
 				{
 					Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("BBGBoundGrid", "BBG00014"));
 				}
 
-				if (((Dynamics.AX.Application.FormContainerControl)this).heightMode() == 2)
+				if (this.heightMode() == 2)
 				{
 					Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("BBGBoundGrid", "BBG00015"));
 				}
@@ -1206,7 +1203,7 @@ namespace Dynamics.AX.Application
 						column.Ordinal(bbgColumnOrdinal);
 
 						singleColumn.Ordinal(bbgColumnOrdinal);
-						singleColumn.DesignTimeName(((Dynamics.AX.Application.FormCustomControlComponentBase)column).name());
+						singleColumn.DesignTimeName(column.name());
 						singleColumn.Visible(column.Visible() == true ? 1 : 0);
 						singleColumn.Width(column.Width());
 						singleColumn.Lookup((int)column.Lookup());
@@ -1219,19 +1216,19 @@ namespace Dynamics.AX.Application
 
 						if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(dataSource) == 0)
 						{
-							Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("BBGBoundGrid", "BBG00002"), new object[] { ((Dynamics.AX.Application.FormCustomControlComponentBase)column).name() }));
+							Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("BBGBoundGrid", "BBG00002"), new object[] { column.name() }));
 							isValid = false;
 							break;
 						}
 						else if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(value) == 0 && Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(methodValue) == 0)
 						{
-							Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("BBGBoundGrid", "BBG00004"), new object[] { ((Dynamics.AX.Application.FormCustomControlComponentBase)column).name() }));
+							Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("BBGBoundGrid", "BBG00004"), new object[] { column.name() }));
 							isValid = false;
 							break;
 						}
 						else if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(value) > 0 && Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(methodValue) > 0)
 						{
-							Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("BBGBoundGrid", "BBG00005"), new object[] { ((Dynamics.AX.Application.FormCustomControlComponentBase)column).name() }));
+							Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("BBGBoundGrid", "BBG00005"), new object[] { column.name() }));
 							isValid = false;
 							break;
 						}
@@ -1244,7 +1241,7 @@ namespace Dynamics.AX.Application
 						{
 							columnDataSource.addFieldToSelectionList(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(column.TableId(), value));
 
-							dictField = (Dynamics.AX.Application.DictField)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Dynamics.AX.Application.DictField(column.TableId(), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(column.TableId(), value))).VerifyKernelClass();
+							dictField = (Dynamics.AX.Application.DictField)new Dynamics.AX.Application.DictField(column.TableId(), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(column.TableId(), value)).VerifyKernelClass();
 							if (this.mp_bIsTimeType(dictField) == true)
 							{
 								column.Type(Microsoft.Dynamics.Ax.Xpp.Types.Time);
@@ -1270,7 +1267,7 @@ namespace Dynamics.AX.Application
 							if (column.Type() == Microsoft.Dynamics.Ax.Xpp.Types.Enum)
 							{
 								int enumId = dictField.enumId();
-								Dynamics.AX.Application.DictEnum dictEnum = (Dynamics.AX.Application.DictEnum)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Dynamics.AX.Application.DictEnum(enumId)).VerifyKernelClass();
+								Dynamics.AX.Application.DictEnum dictEnum = (Dynamics.AX.Application.DictEnum)new Dynamics.AX.Application.DictEnum(enumId).VerifyKernelClass();
 								int i = 0;
 
 								for (i = 0; i < dictEnum.values(); i++)
@@ -1302,7 +1299,7 @@ namespace Dynamics.AX.Application
 						}
 						else if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(methodValue) > 0)
 						{
-							dictTable = (Microsoft.Dynamics.Ax.Xpp.DictTable)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Microsoft.Dynamics.Ax.Xpp.DictTable(column.TableId())).VerifyKernelClass();
+							dictTable = (Microsoft.Dynamics.Ax.Xpp.DictTable)new Microsoft.Dynamics.Ax.Xpp.DictTable(column.TableId()).VerifyKernelClass();
 							int i = 0;
 							bool isMethodValid = false;
 
@@ -1325,14 +1322,14 @@ namespace Dynamics.AX.Application
 
 									if (singleColumn.Type() == (int)Microsoft.Dynamics.Ax.Xpp.Types.UserType)
 									{
-										Microsoft.Dynamics.Ax.Xpp.DictType_ dictType = (Microsoft.Dynamics.Ax.Xpp.DictType_)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Microsoft.Dynamics.Ax.Xpp.DictType_(((Microsoft.Dynamics.Ax.Xpp.SpecialClass.MethodInfo)dictMethod).Returnid())).VerifyKernelClass();
+										Microsoft.Dynamics.Ax.Xpp.DictType_ dictType = (Microsoft.Dynamics.Ax.Xpp.DictType_)new Microsoft.Dynamics.Ax.Xpp.DictType_(((Microsoft.Dynamics.Ax.Xpp.SpecialClass.MethodInfo)dictMethod).Returnid()).VerifyKernelClass();
 
-										column.Type(((Microsoft.Dynamics.Ax.Xpp.DictType)dictType).Basetype());
-										singleColumn.Type((int)((Microsoft.Dynamics.Ax.Xpp.DictType)dictType).Basetype());
+										column.Type(dictType.Basetype());
+										singleColumn.Type((int)dictType.Basetype());
 
 										if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(Global.strLRTrim(column.Label())) == 0)
 										{
-											singleColumn.FinalLabel(((Microsoft.Dynamics.Ax.Xpp.DictType)dictType).Label());
+											singleColumn.FinalLabel(dictType.Label());
 										}
 										else
 										{
@@ -1354,7 +1351,7 @@ namespace Dynamics.AX.Application
 
 							if (!isMethodValid)
 							{
-								Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("BBGBoundGrid", "BBG00006"), new object[] { ((Dynamics.AX.Application.FormCustomControlComponentBase)column).name() }));
+								Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("BBGBoundGrid", "BBG00006"), new object[] { column.name() }));
 								isValid = false;
 								break;
 							}
@@ -1368,8 +1365,8 @@ namespace Dynamics.AX.Application
 
 				if (isValid)
 				{
-					query = (Dynamics.AX.Application.Query)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Dynamics.AX.Application.Query((object)formDataSource.query())).VerifyKernelClass();
-					queryRun = (Dynamics.AX.Application.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Dynamics.AX.Application.Args((object)null, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)query));
+					query = (Dynamics.AX.Application.Query)new Dynamics.AX.Application.Query(formDataSource.query()).VerifyKernelClass();
+					queryRun = (Dynamics.AX.Application.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Dynamics.AX.Application.Args(null, query));
 					while (queryRun.next())
 					{
 						commonRecord = queryRun.@get(formDataSource.table());
@@ -1379,7 +1376,7 @@ namespace Dynamics.AX.Application
 							commonRecord.SetNullCursor();
 						}
 
-						recIds += "\"" + Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ObjectToString(commonRecord.getFieldValue("RecId")) + "\"" + ","; // Plus operation
+						recIds += "\"" + Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ObjectToString(commonRecord.getFieldValue("RecId")) + "\"" + ",";
 					}
 
 					if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(recIds) > 0)
@@ -1431,18 +1428,18 @@ namespace Dynamics.AX.Application
 				if (_oDictField.baseType() == Microsoft.Dynamics.Ax.Xpp.Types.Integer && _oDictField.type() == Microsoft.Dynamics.Ax.Xpp.Types.UserType)
 				{
 					int userTypeId = _oDictField.typeId();
-					Microsoft.Dynamics.Ax.Xpp.DictType_ userType = (Microsoft.Dynamics.Ax.Xpp.DictType_)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Microsoft.Dynamics.Ax.Xpp.DictType_(userTypeId)).VerifyKernelClass();
+					Microsoft.Dynamics.Ax.Xpp.DictType_ userType = (Microsoft.Dynamics.Ax.Xpp.DictType_)new Microsoft.Dynamics.Ax.Xpp.DictType_(userTypeId).VerifyKernelClass();
 
-					while (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)userType, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)null))
+					while (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(userType, null))
 					{
-						userType = (Microsoft.Dynamics.Ax.Xpp.DictType_)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Microsoft.Dynamics.Ax.Xpp.DictType_(userTypeId)).VerifyKernelClass();
-						if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((Microsoft.Dynamics.Ax.Xpp.DictType)userType).Name(), "TimeOfDay"))
+						userType = (Microsoft.Dynamics.Ax.Xpp.DictType_)new Microsoft.Dynamics.Ax.Xpp.DictType_(userTypeId).VerifyKernelClass();
+						if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(userType.Name(), "TimeOfDay"))
 						{
 							return true;
 						}
 
-						userTypeId = ((Microsoft.Dynamics.Ax.Xpp.DictType)userType).Extend();
-						userType = (Microsoft.Dynamics.Ax.Xpp.DictType_)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Microsoft.Dynamics.Ax.Xpp.DictType_(userTypeId)).VerifyKernelClass();
+						userTypeId = userType.Extend();
+						userType = (Microsoft.Dynamics.Ax.Xpp.DictType_)new Microsoft.Dynamics.Ax.Xpp.DictType_(userTypeId).VerifyKernelClass();
 					}
 
 					return false;
@@ -1507,21 +1504,21 @@ namespace Dynamics.AX.Application
 					Dynamics.AX.Application.Args args = null;
 					Dynamics.AX.Application.FormRun formrun = null;
 
-					args = (Dynamics.AX.Application.Args)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Dynamics.AX.Application.Args((object)"BBGColumnFilterForm")).VerifyKernelClass();
-					((Dynamics.AX.Application.xArgs)args).clientId(_sClientId);
+					args = (Dynamics.AX.Application.Args)new Dynamics.AX.Application.Args("BBGColumnFilterForm").VerifyKernelClass();
+					args.clientId(_sClientId);
 					args.parmObject(column);
 					formrun = Dynamics.AX.Application.ClassFactory.formRunClassOnClient(args);
 
 					formrun.init();
 					formrun.run();
-					((Dynamics.AX.Application.xFormRun)formrun).wait(true);
+					formrun.wait(true);
 
-					Dynamics.AX.Application.FormStringControl filterString = (Dynamics.AX.Application.FormStringControl)((Dynamics.AX.Application.xFormRun)formrun).design().controlName("FilterString");
-					Dynamics.AX.Application.FormComboBoxControl filterComboBox = (Dynamics.AX.Application.FormComboBoxControl)((Dynamics.AX.Application.xFormRun)formrun).design().controlName("FilterComboBox");
-					Dynamics.AX.Application.FormButtonControl sortAscendingButton = (Dynamics.AX.Application.FormButtonControl)((Dynamics.AX.Application.xFormRun)formrun).design().controlName("SortAscendingButton");
-					Dynamics.AX.Application.FormButtonControl sortDescendingButton = (Dynamics.AX.Application.FormButtonControl)((Dynamics.AX.Application.xFormRun)formrun).design().controlName("SortDescendingButton");
+					Dynamics.AX.Application.FormStringControl filterString = (Dynamics.AX.Application.FormStringControl)formrun.design().controlName("FilterString");
+					Dynamics.AX.Application.FormComboBoxControl filterComboBox = (Dynamics.AX.Application.FormComboBoxControl)formrun.design().controlName("FilterComboBox");
+					Dynamics.AX.Application.FormButtonControl sortAscendingButton = (Dynamics.AX.Application.FormButtonControl)formrun.design().controlName("SortAscendingButton");
+					Dynamics.AX.Application.FormButtonControl sortDescendingButton = (Dynamics.AX.Application.FormButtonControl)formrun.design().controlName("SortDescendingButton");
 
-					if (((Dynamics.AX.Application.xFormRun)formrun).closedOk() == true)
+					if (formrun.closedOk() == true)
 					{
 						if (sortAscendingButton.toggleValue() == 1)
 						{
@@ -1537,7 +1534,7 @@ namespace Dynamics.AX.Application
 
 						this.ReloadRows();
 					}
-					else if (((Dynamics.AX.Application.xFormRun)formrun).closedCancel() == true)
+					else if (formrun.closedCancel() == true)
 					{
 						column.SortOrder(Dynamics.AX.Application.FormListSort.NoOrderBy);
 						column.FilterText("");
@@ -1656,7 +1653,7 @@ namespace Dynamics.AX.Application
 
 				formDataSource = (Dynamics.AX.Application.FormDataSource)this.formRun().dataSource(dataSource);
 
-				query = (Dynamics.AX.Application.Query)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Dynamics.AX.Application.Query((object)formDataSource.query())).VerifyKernelClass();
+				query = (Dynamics.AX.Application.Query)new Dynamics.AX.Application.Query(formDataSource.query()).VerifyKernelClass();
 				queryBuildDataSource1 = query.dataSourceName(dataSource);
 				queryBuildDataSource1.sortClear();
 				queryBuildDataSource1.clearRanges();
@@ -1696,7 +1693,7 @@ namespace Dynamics.AX.Application
 					fieldIterator.Next();
 				}
 
-				queryRun = (Dynamics.AX.Application.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Dynamics.AX.Application.Args((object)null, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)query));
+				queryRun = (Dynamics.AX.Application.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Dynamics.AX.Application.Args(null, query));
 				while (queryRun.next())
 				{
 					commonRecord = queryRun.@get(formDataSource.table());
@@ -1706,7 +1703,7 @@ namespace Dynamics.AX.Application
 						commonRecord.SetNullCursor();
 					}
 
-					value += "\"" + Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ObjectToString(commonRecord.getFieldValue("RecId")) + "\"" + ","; // Plus operation
+					value += "\"" + Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ObjectToString(commonRecord.getFieldValue("RecId")) + "\"" + ",";
 				}
 
 				if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(value) > 0)
@@ -1760,25 +1757,25 @@ namespace Dynamics.AX.Application
 
 								case 1:
 								{
-									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("!" + _oColumn.FilterText()); // Plus operation
+									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("!" + _oColumn.FilterText());
 									break;
 								}
 
 								case 2:
 								{
-									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("*" + _oColumn.FilterText() + "*"); // Plus operation
+									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("*" + _oColumn.FilterText() + "*");
 									break;
 								}
 
 								case 3:
 								{
-									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("!*" + _oColumn.FilterText() + "*"); // Plus operation
+									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("!*" + _oColumn.FilterText() + "*");
 									break;
 								}
 
 								case 4:
 								{
-									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value(_oColumn.FilterText() + "*"); // Plus operation
+									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value(_oColumn.FilterText() + "*");
 									break;
 								}
 
@@ -1790,13 +1787,13 @@ namespace Dynamics.AX.Application
 
 								case 6:
 								{
-									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value(">" + _oColumn.FilterText()); // Plus operation
+									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value(">" + _oColumn.FilterText());
 									break;
 								}
 
 								case 7:
 								{
-									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("<" + _oColumn.FilterText()); // Plus operation
+									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("<" + _oColumn.FilterText());
 									break;
 								}
 
@@ -1824,19 +1821,19 @@ namespace Dynamics.AX.Application
 
 								case 1:
 								{
-									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("!" + _oColumn.FilterText()); // Plus operation
+									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("!" + _oColumn.FilterText());
 									break;
 								}
 
 								case 2:
 								{
-									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value(">=" + _oColumn.FilterText()); // Plus operation
+									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value(">=" + _oColumn.FilterText());
 									break;
 								}
 
 								case 3:
 								{
-									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("<=" + _oColumn.FilterText()); // Plus operation
+									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("<=" + _oColumn.FilterText());
 									break;
 								}
 
@@ -1869,19 +1866,19 @@ namespace Dynamics.AX.Application
 
 								case 1:
 								{
-									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("!" + _oColumn.FilterText()); // Plus operation
+									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("!" + _oColumn.FilterText());
 									break;
 								}
 
 								case 2:
 								{
-									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value(">" + _oColumn.FilterText()); // Plus operation
+									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value(">" + _oColumn.FilterText());
 									break;
 								}
 
 								case 3:
 								{
-									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("<" + _oColumn.FilterText()); // Plus operation
+									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("<" + _oColumn.FilterText());
 									break;
 								}
 
@@ -1913,7 +1910,7 @@ namespace Dynamics.AX.Application
 
 								case 1:
 								{
-									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("!" + _oColumn.FilterText()); // Plus operation
+									queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_oColumn.TableId(), _oColumn.DataField())).value("!" + _oColumn.FilterText());
 									break;
 								}
 
@@ -2041,11 +2038,11 @@ namespace Dynamics.AX.Application
 						Dynamics.AX.Application.QueryBuildDataSource queryBuildDataSource = null;
 						Microsoft.Dynamics.Ax.Xpp.Common commonRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
 
-						query = (Dynamics.AX.Application.Query)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Dynamics.AX.Application.Query((object)formDataSource.query())).VerifyKernelClass();
+						query = (Dynamics.AX.Application.Query)new Dynamics.AX.Application.Query(formDataSource.query()).VerifyKernelClass();
 						queryBuildDataSource = query.dataSourceName(bbgGridBuild.DataSource());
 						queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(column.TableId(), "RecId")).value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(realRecId));
 
-						queryRun = (Dynamics.AX.Application.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Dynamics.AX.Application.Args((object)null, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)query));
+						queryRun = (Dynamics.AX.Application.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Dynamics.AX.Application.Args(null, query));
 						while (queryRun.next())
 						{
 							Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
@@ -2128,28 +2125,28 @@ namespace Dynamics.AX.Application
 					{
 						case Microsoft.Dynamics.Ax.Xpp.Types.String:
 						{
-							_oCommon.setFieldValue(_oColumn.DataField(), (object)_sNewValue);
+							_oCommon.setFieldValue(_oColumn.DataField(), _sNewValue);
 
 							break;
 						}
 
 						case Microsoft.Dynamics.Ax.Xpp.Types.Integer:
 						{
-							_oCommon.setFieldValue(_oColumn.DataField(), (object)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.str2int(_sNewValue));
+							_oCommon.setFieldValue(_oColumn.DataField(), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.str2int(_sNewValue));
 
 							break;
 						}
 
 						case Microsoft.Dynamics.Ax.Xpp.Types.Real:
 						{
-							_oCommon.setFieldValue(_oColumn.DataField(), (object)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Num(_sNewValue));
+							_oCommon.setFieldValue(_oColumn.DataField(), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Num(_sNewValue));
 
 							break;
 						}
 
 						case Microsoft.Dynamics.Ax.Xpp.Types.Int64:
 						{
-							_oCommon.setFieldValue(_oColumn.DataField(), (object)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.str2int64(_sNewValue));
+							_oCommon.setFieldValue(_oColumn.DataField(), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.str2int64(_sNewValue));
 
 							break;
 						}
@@ -2161,29 +2158,29 @@ namespace Dynamics.AX.Application
 							int tempTime = Dynamics.AX.Application.DateTimeUtil.time(tempDateTime);
 
 							tempDateTime = Dynamics.AX.Application.DateTimeUtil.newDateTime(tempDate, tempTime, Dynamics.AX.Application.DateTimeUtil.getUserPreferredTimeZone());
-							_oCommon.setFieldValue(_oColumn.DataField(), (object)tempDateTime);
+							_oCommon.setFieldValue(_oColumn.DataField(), tempDateTime);
 
 							break;
 						}
 
 						case Microsoft.Dynamics.Ax.Xpp.Types.Date:
 						{
-							utcdatetime tempDateTime = Dynamics.AX.Application.DateTimeUtil.parse(_sNewValue + "T00:00:00"); // Plus operation
-							_oCommon.setFieldValue(_oColumn.DataField(), (object)Dynamics.AX.Application.DateTimeUtil.date(tempDateTime));
+							utcdatetime tempDateTime = Dynamics.AX.Application.DateTimeUtil.parse(_sNewValue + "T00:00:00");
+							_oCommon.setFieldValue(_oColumn.DataField(), Dynamics.AX.Application.DateTimeUtil.date(tempDateTime));
 
 							break;
 						}
 
 						case Microsoft.Dynamics.Ax.Xpp.Types.Time:
 						{
-							_oCommon.setFieldValue(_oColumn.DataField(), (object)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.str2int(_sNewValue));
+							_oCommon.setFieldValue(_oColumn.DataField(), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.str2int(_sNewValue));
 
 							break;
 						}
 
 						case Microsoft.Dynamics.Ax.Xpp.Types.Enum:
 						{
-							_oCommon.setFieldValue(_oColumn.DataField(), (object)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.str2int(_sNewValue));
+							_oCommon.setFieldValue(_oColumn.DataField(), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.str2int(_sNewValue));
 
 							break;
 						}
@@ -2220,7 +2217,7 @@ namespace Dynamics.AX.Application
 				}
 				else if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(_oColumn.DataMethod()) > 0)
 				{
-					Microsoft.Dynamics.Ax.Xpp.DictTable dictTable = (Microsoft.Dynamics.Ax.Xpp.DictTable)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Microsoft.Dynamics.Ax.Xpp.DictTable(_oColumn.TableId())).VerifyKernelClass();
+					Microsoft.Dynamics.Ax.Xpp.DictTable dictTable = (Microsoft.Dynamics.Ax.Xpp.DictTable)new Microsoft.Dynamics.Ax.Xpp.DictTable(_oColumn.TableId()).VerifyKernelClass();
 					cellValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ObjectToString(dictTable.Callobject(_oColumn.DataMethod(), _oCommon, new object[] { _sNewValue }));
 				}
 
@@ -2261,8 +2258,8 @@ namespace Dynamics.AX.Application
 
 				formDataSource = (Dynamics.AX.Application.FormDataSource)this.formRun().dataSource(gridBuild.DataSource());
 
-				query = (Dynamics.AX.Application.Query)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Dynamics.AX.Application.Query((object)formDataSource.query())).VerifyKernelClass();
-				queryRun = (Dynamics.AX.Application.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Dynamics.AX.Application.Args((object)null, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)query));
+				query = (Dynamics.AX.Application.Query)new Dynamics.AX.Application.Query(formDataSource.query()).VerifyKernelClass();
+				queryRun = (Dynamics.AX.Application.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Dynamics.AX.Application.Args(null, query));
 
 				while (queryRun.next())
 				{
@@ -2348,7 +2345,7 @@ namespace Dynamics.AX.Application
 				while (recIdIterator.More())
 				{
 					long recId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(recIdIterator.Value());
-					criteria += Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("(RecId == %1)", new object[] { recId }) + " || "; // Plus operation
+					criteria += Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("(RecId == %1)", new object[] { recId }) + " || ";
 
 					recIdIterator.Next();
 				}
@@ -2360,11 +2357,11 @@ namespace Dynamics.AX.Application
 
 				formDataSource = (Dynamics.AX.Application.FormDataSource)this.formRun().dataSource(gridBuild.DataSource());
 
-				query = (Dynamics.AX.Application.Query)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Dynamics.AX.Application.Query((object)formDataSource.query())).VerifyKernelClass();
+				query = (Dynamics.AX.Application.Query)new Dynamics.AX.Application.Query(formDataSource.query()).VerifyKernelClass();
 				queryBuildDataSource = query.dataSourceName(gridBuild.DataSource());
 				queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(formDataSource.table(), "RecId")).value(criteria);
 
-				queryRun = (Dynamics.AX.Application.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Dynamics.AX.Application.Args((object)null, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)query));
+				queryRun = (Dynamics.AX.Application.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Dynamics.AX.Application.Args(null, query));
 				while (queryRun.next())
 				{
 					Microsoft.Dynamics.Ax.Xpp.Common commonRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
@@ -2408,11 +2405,11 @@ namespace Dynamics.AX.Application
 						}
 						else if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(column.DataMethod()) > 0)
 						{
-							Microsoft.Dynamics.Ax.Xpp.DictTable dictTable = (Microsoft.Dynamics.Ax.Xpp.DictTable)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Microsoft.Dynamics.Ax.Xpp.DictTable(column.TableId())).VerifyKernelClass();
+							Microsoft.Dynamics.Ax.Xpp.DictTable dictTable = (Microsoft.Dynamics.Ax.Xpp.DictTable)new Microsoft.Dynamics.Ax.Xpp.DictTable(column.TableId()).VerifyKernelClass();
 							fieldValue = dictTable.Callobject(column.DataMethod(), commonRecord, new object[0]);
 						}
 
-						writer.WritePropertyName("K" + Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str(column.Ordinal())); // Plus operation
+						writer.WritePropertyName("K" + Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str(column.Ordinal()));
 						switch (column.Type())
 						{
 							case Microsoft.Dynamics.Ax.Xpp.Types.String:
@@ -2475,19 +2472,19 @@ namespace Dynamics.AX.Application
 								if (enumId == Dynamics.AX.Application.Global.enumName2Id("boolean"))
 								{
 									bValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(fieldValue);
-									writer.WriteValue(Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(bValue == true ? 1 : 0));
+									writer.WriteValue(bValue);
 								}
 								else
 								{
-									dictEnum = (Dynamics.AX.Application.SysDictEnum)((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)new Dynamics.AX.Application.SysDictEnum(enumId)).VerifyKernelClass();
-									if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)dictEnum, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)null))
+									dictEnum = (Dynamics.AX.Application.SysDictEnum)new Dynamics.AX.Application.SysDictEnum(enumId).VerifyKernelClass();
+									if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dictEnum, null))
 									{
 										intValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(fieldValue);
 										writer.WriteValue(intValue);
 									}
 									else
 									{
-										throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS", "@SYS57821"), new object[] { enumId })));
+										throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS", "@SYS57821"), new object[] { enumId })));
 									}
 								}
 
@@ -2496,15 +2493,15 @@ namespace Dynamics.AX.Application
 
 							default:
 							{
-								throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS", "@SYS73815"), new object[] { column.Type() })));
+								throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("SYS", "@SYS73815"), new object[] { column.Type() })));
 							}
 						}
 
 						fieldIterator.Next();
 					}
 
-					((Newtonsoft.Json.JsonWriter)writer).WriteEndObject();
-					rows += stringWriter.ToString() + ","; // Plus operation
+					writer.WriteEndObject();
+					rows += stringWriter.ToString() + ",";
 				}
 
 				if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(rows) > 0)
