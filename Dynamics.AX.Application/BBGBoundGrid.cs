@@ -1145,13 +1145,13 @@ namespace Dynamics.AX.Application
 
 				string dataSource = Dynamics.AX.Application.Global.strReplace(gridBuild.DataSource(), " ", "");
 
-				Microsoft.Dynamics.Ax.Xpp.ListIterator fieldIterator = null;
+				Microsoft.Dynamics.Ax.Xpp.ListIterator columnIterator = null;
 				Dynamics.AX.Application.FormDataSource formDataSource = null;
 				Dynamics.AX.Application.Query query = null;
 				Dynamics.AX.Application.QueryRun queryRun = null;
 
 				Microsoft.Dynamics.Ax.Xpp.Common commonRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
-				string value = "";
+				string dataField = "";
 				string recIds = "";
 
 				Dynamics.AX.Application.BBGColumnsDataContract columns = new Dynamics.AX.Application.BBGColumnsDataContract();
@@ -1189,11 +1189,11 @@ namespace Dynamics.AX.Application
 				{
 					formDataSource = (Dynamics.AX.Application.FormDataSource)this.formRun().dataSource(dataSource);
 
-					fieldIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(gridBuild.Columns());
-					while (fieldIterator.More())
+					columnIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(gridBuild.Columns());
+					while (columnIterator.More())
 					{
 						Dynamics.AX.Application.BBGColumnDataContract singleColumn = new Dynamics.AX.Application.BBGColumnDataContract();
-						Dynamics.AX.Application.BBGColumn column = fieldIterator.Value() as Dynamics.AX.Application.BBGColumn;
+						Dynamics.AX.Application.BBGColumn column = columnIterator.Value() as Dynamics.AX.Application.BBGColumn;
 
 						Microsoft.Dynamics.Ax.Xpp.DictTable dictTable = null;
 						Dynamics.AX.Application.DictField dictField = null;
@@ -1210,8 +1210,8 @@ namespace Dynamics.AX.Application
 						singleColumn.Alignment((int)column.Alignment());
 						singleColumn.SortOrder((int)column.SortOrder());
 
-						value = Dynamics.AX.Application.Global.strLRTrim(column.DataField());
-						string methodValue = Dynamics.AX.Application.Global.strLRTrim(column.DataMethod());
+						dataField = Dynamics.AX.Application.Global.strLRTrim(column.DataField());
+						string dataMethod = Dynamics.AX.Application.Global.strLRTrim(column.DataMethod());
 						dataSource = Dynamics.AX.Application.Global.strLRTrim(column.DataSource());
 
 						if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(dataSource) == 0)
@@ -1220,13 +1220,13 @@ namespace Dynamics.AX.Application
 							isValid = false;
 							break;
 						}
-						else if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(value) == 0 && Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(methodValue) == 0)
+						else if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(dataField) == 0 && Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(dataMethod) == 0)
 						{
 							Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("BBGBoundGrid", "BBG00004"), new object[] { column.name() }));
 							isValid = false;
 							break;
 						}
-						else if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(value) > 0 && Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(methodValue) > 0)
+						else if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(dataField) > 0 && Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(dataMethod) > 0)
 						{
 							Dynamics.AX.Application.Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("BBGBoundGrid", "BBG00005"), new object[] { column.name() }));
 							isValid = false;
@@ -1237,11 +1237,11 @@ namespace Dynamics.AX.Application
 
 						column.TableId(columnDataSource.table());
 
-						if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(value) > 0)
+						if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(dataField) > 0)
 						{
-							columnDataSource.addFieldToSelectionList(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(column.TableId(), value));
+							columnDataSource.addFieldToSelectionList(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(column.TableId(), dataField));
 
-							dictField = (Dynamics.AX.Application.DictField)new Dynamics.AX.Application.DictField(column.TableId(), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(column.TableId(), value)).VerifyKernelClass();
+							dictField = (Dynamics.AX.Application.DictField)new Dynamics.AX.Application.DictField(column.TableId(), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(column.TableId(), dataField)).VerifyKernelClass();
 							if (this.mp_bIsTimeType(dictField) == true)
 							{
 								column.Type(Microsoft.Dynamics.Ax.Xpp.Types.Time);
@@ -1286,18 +1286,18 @@ namespace Dynamics.AX.Application
 							}
 							else
 							{
-								string l = column.Label();
-								if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(l, 1, 1), "@"))
+								string label = column.Label();
+								if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(label, 1, 1), "@"))
 								{
-									singleColumn.FinalLabel(Dynamics.AX.Application.SysLabel.labelId2String(l));
+									singleColumn.FinalLabel(Dynamics.AX.Application.SysLabel.labelId2String(label));
 								}
 								else
 								{
-									singleColumn.FinalLabel(l);
+									singleColumn.FinalLabel(label);
 								}
 							}
 						}
-						else if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(methodValue) > 0)
+						else if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(dataMethod) > 0)
 						{
 							dictTable = (Microsoft.Dynamics.Ax.Xpp.DictTable)new Microsoft.Dynamics.Ax.Xpp.DictTable(column.TableId()).VerifyKernelClass();
 							int i = 0;
@@ -1306,7 +1306,7 @@ namespace Dynamics.AX.Application
 							for (i = 1; i <= dictTable.Objectmethodcnt(); i++)
 							{
 								dictMethod = dictTable.Objectmethodobject(i);
-								if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((Microsoft.Dynamics.Ax.Xpp.SpecialClass.MethodInfo)dictMethod).Name(), methodValue))
+								if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((Microsoft.Dynamics.Ax.Xpp.SpecialClass.MethodInfo)dictMethod).Name(), dataMethod))
 								{
 									isMethodValid = true;
 									column.Type(((Microsoft.Dynamics.Ax.Xpp.SpecialClass.MethodInfo)dictMethod).Returntype());
@@ -1333,14 +1333,14 @@ namespace Dynamics.AX.Application
 										}
 										else
 										{
-											string l = column.Label();
-											if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(l, 1, 1), "@"))
+											string label = column.Label();
+											if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(label, 1, 1), "@"))
 											{
-												singleColumn.FinalLabel(Dynamics.AX.Application.SysLabel.labelId2String(l));
+												singleColumn.FinalLabel(Dynamics.AX.Application.SysLabel.labelId2String(label));
 											}
 											else
 											{
-												singleColumn.FinalLabel(l);
+												singleColumn.FinalLabel(label);
 											}
 										}
 									}
@@ -1359,7 +1359,7 @@ namespace Dynamics.AX.Application
 
 						column.FinalLabel(singleColumn.FinalLabel());
 						columns.ColumnList().addEnd(singleColumn);
-						fieldIterator.Next();
+						columnIterator.Next();
 					}
 				}
 
@@ -1478,21 +1478,21 @@ namespace Dynamics.AX.Application
 				Dynamics.AX.Application.BBGBoundGridBuild gridBuild = (Dynamics.AX.Application.BBGBoundGridBuild)this.build();
 
 				bool found = false;
-				Microsoft.Dynamics.Ax.Xpp.ListIterator fieldIterator = null;
+				Microsoft.Dynamics.Ax.Xpp.ListIterator columnIterator = null;
 				Dynamics.AX.Application.BBGColumn column = null;
-				int bbgColumnKey = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.str2int(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(_sColumnKey, 2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(_sColumnKey) - 1));
+				int columnOrdinal = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.str2int(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(_sColumnKey, 2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(_sColumnKey) - 1));
 
-				fieldIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(gridBuild.Columns());
-				while (fieldIterator.More())
+				columnIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(gridBuild.Columns());
+				while (columnIterator.More())
 				{
-					column = (Dynamics.AX.Application.BBGColumn)fieldIterator.Value();
-					if (column.Ordinal() == bbgColumnKey)
+					column = (Dynamics.AX.Application.BBGColumn)columnIterator.Value();
+					if (column.Ordinal() == columnOrdinal)
 					{
 						found = true;
 						break;
 					}
 
-					fieldIterator.Next();
+					columnIterator.Next();
 				}
 
 				if (!found)
@@ -1502,23 +1502,23 @@ namespace Dynamics.AX.Application
 				else
 				{
 					Dynamics.AX.Application.Args args = null;
-					Dynamics.AX.Application.FormRun formrun = null;
+					Dynamics.AX.Application.FormRun filterFormRun = null;
 
 					args = (Dynamics.AX.Application.Args)new Dynamics.AX.Application.Args("BBGColumnFilterForm").VerifyKernelClass();
 					args.clientId(_sClientId);
 					args.parmObject(column);
-					formrun = Dynamics.AX.Application.ClassFactory.formRunClassOnClient(args);
+					filterFormRun = Dynamics.AX.Application.ClassFactory.formRunClassOnClient(args);
 
-					formrun.init();
-					formrun.run();
-					formrun.wait(true);
+					filterFormRun.init();
+					filterFormRun.run();
+					filterFormRun.wait(true);
 
-					Dynamics.AX.Application.FormStringControl filterString = (Dynamics.AX.Application.FormStringControl)formrun.design().controlName("FilterString");
-					Dynamics.AX.Application.FormComboBoxControl filterComboBox = (Dynamics.AX.Application.FormComboBoxControl)formrun.design().controlName("FilterComboBox");
-					Dynamics.AX.Application.FormButtonControl sortAscendingButton = (Dynamics.AX.Application.FormButtonControl)formrun.design().controlName("SortAscendingButton");
-					Dynamics.AX.Application.FormButtonControl sortDescendingButton = (Dynamics.AX.Application.FormButtonControl)formrun.design().controlName("SortDescendingButton");
+					Dynamics.AX.Application.FormStringControl filterString = (Dynamics.AX.Application.FormStringControl)filterFormRun.design().controlName("FilterString");
+					Dynamics.AX.Application.FormComboBoxControl filterComboBox = (Dynamics.AX.Application.FormComboBoxControl)filterFormRun.design().controlName("FilterComboBox");
+					Dynamics.AX.Application.FormButtonControl sortAscendingButton = (Dynamics.AX.Application.FormButtonControl)filterFormRun.design().controlName("SortAscendingButton");
+					Dynamics.AX.Application.FormButtonControl sortDescendingButton = (Dynamics.AX.Application.FormButtonControl)filterFormRun.design().controlName("SortDescendingButton");
 
-					if (formrun.closedOk() == true)
+					if (filterFormRun.closedOk() == true)
 					{
 						if (sortAscendingButton.toggleValue() == 1)
 						{
@@ -1534,7 +1534,7 @@ namespace Dynamics.AX.Application
 
 						this.ReloadRows();
 					}
-					else if (formrun.closedCancel() == true)
+					else if (filterFormRun.closedCancel() == true)
 					{
 						column.SortOrder(Dynamics.AX.Application.FormListSort.NoOrderBy);
 						column.FilterText("");
@@ -1637,16 +1637,16 @@ namespace Dynamics.AX.Application
 
 				Dynamics.AX.Application.FormDataSource formDataSource = null;
 
-				string value = "";
+				string recIds = "";
 
 				Dynamics.AX.Application.Query query = null;
 				Dynamics.AX.Application.QueryRun queryRun = null;
 
 				Microsoft.Dynamics.Ax.Xpp.Common commonRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
 				Dynamics.AX.Application.QueryBuildDataSource queryBuildDataSource = null;
-				Dynamics.AX.Application.QueryBuildDataSource queryBuildDataSource1 = null;
+				Dynamics.AX.Application.QueryBuildDataSource gridQueryBuildDataSource = null;
 
-				Microsoft.Dynamics.Ax.Xpp.ListIterator fieldIterator = null;
+				Microsoft.Dynamics.Ax.Xpp.ListIterator columnIterator = null;
 				Dynamics.AX.Application.BBGColumnsDataContract columns = new Dynamics.AX.Application.BBGColumnsDataContract();
 
 				string columnsAsString = "";
@@ -1654,14 +1654,14 @@ namespace Dynamics.AX.Application
 				formDataSource = (Dynamics.AX.Application.FormDataSource)this.formRun().dataSource(dataSource);
 
 				query = (Dynamics.AX.Application.Query)new Dynamics.AX.Application.Query(formDataSource.query()).VerifyKernelClass();
-				queryBuildDataSource1 = query.dataSourceName(dataSource);
-				queryBuildDataSource1.sortClear();
-				queryBuildDataSource1.clearRanges();
+				gridQueryBuildDataSource = query.dataSourceName(dataSource);
+				gridQueryBuildDataSource.sortClear();
+				gridQueryBuildDataSource.clearRanges();
 
-				fieldIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(gridBuild.Columns());
-				while (fieldIterator.More())
+				columnIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(gridBuild.Columns());
+				while (columnIterator.More())
 				{
-					Dynamics.AX.Application.BBGColumn column = (Dynamics.AX.Application.BBGColumn)fieldIterator.Value();
+					Dynamics.AX.Application.BBGColumn column = (Dynamics.AX.Application.BBGColumn)columnIterator.Value();
 
 					Dynamics.AX.Application.BBGColumnDataContract singleColumn = new Dynamics.AX.Application.BBGColumnDataContract();
 					singleColumn.Ordinal(column.Ordinal());
@@ -1671,13 +1671,13 @@ namespace Dynamics.AX.Application
 					queryBuildDataSource = query.dataSourceName(column.DataSource());
 					queryBuildDataSource.sortClear();
 
-					fieldIterator.Next();
+					columnIterator.Next();
 				}
 
-				fieldIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(gridBuild.Columns());
-				while (fieldIterator.More())
+				columnIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(gridBuild.Columns());
+				while (columnIterator.More())
 				{
-					Dynamics.AX.Application.BBGColumn column = (Dynamics.AX.Application.BBGColumn)fieldIterator.Value();
+					Dynamics.AX.Application.BBGColumn column = (Dynamics.AX.Application.BBGColumn)columnIterator.Value();
 
 					if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(column.DataField()) > 0)
 					{
@@ -1690,7 +1690,7 @@ namespace Dynamics.AX.Application
 						this.mp_SetRange(query, column);
 					}
 
-					fieldIterator.Next();
+					columnIterator.Next();
 				}
 
 				queryRun = (Dynamics.AX.Application.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Dynamics.AX.Application.Args(null, query));
@@ -1703,18 +1703,18 @@ namespace Dynamics.AX.Application
 						commonRecord.SetNullCursor();
 					}
 
-					value += "\"" + Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ObjectToString(commonRecord.getFieldValue("RecId")) + "\"" + ",";
+					recIds += "\"" + Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ObjectToString(commonRecord.getFieldValue("RecId")) + "\"" + ",";
 				}
 
-				if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(value) > 0)
+				if (Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(recIds) > 0)
 				{
-					value = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(value, 1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(value) - 1);
+					recIds = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(recIds, 1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(recIds) - 1);
 				}
 
 				columnsAsString = Dynamics.AX.Application.FormJsonSerializer.serializeClass(columns);
 				columnsAsString = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(columnsAsString, 2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(columnsAsString) - 2);
 
-				string returnResult = "{" + "\"RecIds\":[" + value + "]" + ", " + columnsAsString + ", \"guid\":\"" + m_sGuid + "\"" + "}";
+				string returnResult = "{" + "\"RecIds\":[" + recIds + "]" + ", " + columnsAsString + ", \"guid\":\"" + m_sGuid + "\"" + "}";
 
 				if (spr_ReloadRowsCommand != null)
 				{
@@ -2031,15 +2031,15 @@ namespace Dynamics.AX.Application
 					{
 						updateCellContents.RowRecId(realRecId);
 
-						Dynamics.AX.Application.BBGBoundGridBuild bbgGridBuild = (Dynamics.AX.Application.BBGBoundGridBuild)this.build();
-						Dynamics.AX.Application.FormDataSource formDataSource = (Dynamics.AX.Application.FormDataSource)this.formRun().dataSource(bbgGridBuild.DataSource());
+						Dynamics.AX.Application.BBGBoundGridBuild gridBuild = (Dynamics.AX.Application.BBGBoundGridBuild)this.build();
+						Dynamics.AX.Application.FormDataSource formDataSource = (Dynamics.AX.Application.FormDataSource)this.formRun().dataSource(gridBuild.DataSource());
 						Dynamics.AX.Application.Query query = null;
 						Dynamics.AX.Application.QueryRun queryRun = null;
 						Dynamics.AX.Application.QueryBuildDataSource queryBuildDataSource = null;
 						Microsoft.Dynamics.Ax.Xpp.Common commonRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
 
 						query = (Dynamics.AX.Application.Query)new Dynamics.AX.Application.Query(formDataSource.query()).VerifyKernelClass();
-						queryBuildDataSource = query.dataSourceName(bbgGridBuild.DataSource());
+						queryBuildDataSource = query.dataSourceName(gridBuild.DataSource());
 						queryBuildDataSource.addRange(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(column.TableId(), "RecId")).value(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str(realRecId));
 
 						queryRun = (Dynamics.AX.Application.QueryRun)Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.MakeNewQueryRunObj("", new Dynamics.AX.Application.Args(null, query));
@@ -2383,10 +2383,10 @@ namespace Dynamics.AX.Application
 					writer.WritePropertyName("RecIdRowKey");
 					writer.WriteValue(commonRecord.getFieldValue("RecId"));
 
-					Microsoft.Dynamics.Ax.Xpp.ListIterator fieldIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(gridBuild.Columns());
-					while (fieldIterator.More())
+					Microsoft.Dynamics.Ax.Xpp.ListIterator columnIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(gridBuild.Columns());
+					while (columnIterator.More())
 					{
-						Dynamics.AX.Application.BBGColumn column = (Dynamics.AX.Application.BBGColumn)fieldIterator.Value();
+						Dynamics.AX.Application.BBGColumn column = (Dynamics.AX.Application.BBGColumn)columnIterator.Value();
 
 						Microsoft.Dynamics.Ax.Xpp.Common commonRecord2 = queryRun.@get(column.TableId());
 						if (commonRecord2 == null)
@@ -2497,7 +2497,7 @@ namespace Dynamics.AX.Application
 							}
 						}
 
-						fieldIterator.Next();
+						columnIterator.Next();
 					}
 
 					writer.WriteEndObject();
@@ -2596,20 +2596,20 @@ namespace Dynamics.AX.Application
 				}
 				else
 				{
-					int bbgColumnKey = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.str2int(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(_sKey, 2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(_sKey) - 1));
-					Microsoft.Dynamics.Ax.Xpp.ListIterator fieldIterator = null;
+					int columnOrdinal = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.str2int(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Substr(_sKey, 2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Strlen(_sKey) - 1));
+					Microsoft.Dynamics.Ax.Xpp.ListIterator columnIterator = null;
 
-					fieldIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(gridBuild.Columns());
-					while (fieldIterator.More())
+					columnIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(gridBuild.Columns());
+					while (columnIterator.More())
 					{
-						Dynamics.AX.Application.BBGColumn column = (Dynamics.AX.Application.BBGColumn)fieldIterator.Value();
-						if (column.Ordinal() == bbgColumnKey)
+						Dynamics.AX.Application.BBGColumn column = (Dynamics.AX.Application.BBGColumn)columnIterator.Value();
+						if (column.Ordinal() == columnOrdinal)
 						{
 							returnResult = column;
 							break;
 						}
 
-						fieldIterator.Next();
+						columnIterator.Next();
 					}
 
 					if (returnResult == null)
