@@ -867,8 +867,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				utcdatetime currentDateTime = Dynamics.AX.Application.DateTimeUtil.getSystemDateTime();
-				m_dtCreatingRecord.setValueOrBinding(currentDateTime);
+				m_dtCreatingRecord.setValueOrBinding(Dynamics.AX.Application.DateTimeUtil.getSystemDateTime());
 				utcdatetime returnResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDateTime(m_dtCreatingRecord.parmValue());
 				if (spr_CreatingRecord != null)
 				{
@@ -915,8 +914,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				utcdatetime currentDateTime = Dynamics.AX.Application.DateTimeUtil.getSystemDateTime();
-				m_dtTerminateEditing.setValueOrBinding(currentDateTime);
+				m_dtTerminateEditing.setValueOrBinding(Dynamics.AX.Application.DateTimeUtil.getSystemDateTime());
 				utcdatetime returnResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDateTime(m_dtTerminateEditing.parmValue());
 				if (spr_TerminateEditing != null)
 				{
@@ -963,8 +961,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				utcdatetime currentDateTime = Dynamics.AX.Application.DateTimeUtil.getSystemDateTime();
-				m_dtDeleteMarked.setValueOrBinding(currentDateTime);
+				m_dtDeleteMarked.setValueOrBinding(Dynamics.AX.Application.DateTimeUtil.getSystemDateTime());
 				utcdatetime returnResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDateTime(m_dtDeleteMarked.parmValue());
 				if (spr_DeleteMarked != null)
 				{
@@ -1011,8 +1008,7 @@ namespace Dynamics.AX.Application
 					}
 				}
 
-				utcdatetime currentDateTime = Dynamics.AX.Application.DateTimeUtil.getSystemDateTime();
-				m_dtReloadRows.setValueOrBinding(currentDateTime);
+				m_dtReloadRows.setValueOrBinding(Dynamics.AX.Application.DateTimeUtil.getSystemDateTime());
 				utcdatetime returnResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDateTime(m_dtReloadRows.parmValue());
 				if (spr_ReloadRows != null)
 				{
@@ -1055,7 +1051,6 @@ namespace Dynamics.AX.Application
 				}
 
 				Dynamics.AX.Application.BBGSelectedRowDataContract selectedRow = new Dynamics.AX.Application.BBGSelectedRowDataContract();
-				string selectedRowJson = "";
 				string returnResult;
 
 				selectedRow.ControlGuid(m_sGuid);
@@ -1070,8 +1065,7 @@ namespace Dynamics.AX.Application
 				if (!this.mp_UpdateRecord())
 				{
 					selectedRow.CanMove(0);
-					selectedRowJson = Dynamics.AX.Application.FormJsonSerializer.serializeClass(selectedRow);
-					returnResult = selectedRowJson;
+					returnResult = Dynamics.AX.Application.FormJsonSerializer.serializeClass(selectedRow);
 				}
 				else
 				{
@@ -1099,8 +1093,7 @@ namespace Dynamics.AX.Application
 					}
 
 					selectedRow.CanMove(1);
-					selectedRowJson = Dynamics.AX.Application.FormJsonSerializer.serializeClass(selectedRow);
-					returnResult = selectedRowJson;
+					returnResult = Dynamics.AX.Application.FormJsonSerializer.serializeClass(selectedRow);
 				}
 
 				if (spr_SelectedRowEvent != null)
@@ -1266,8 +1259,7 @@ namespace Dynamics.AX.Application
 
 							if (column.Type() == Microsoft.Dynamics.Ax.Xpp.Types.Enum)
 							{
-								int enumId = dictField.enumId();
-								Dynamics.AX.Application.DictEnum dictEnum = (Dynamics.AX.Application.DictEnum)new Dynamics.AX.Application.DictEnum(enumId).VerifyKernelClass();
+								Dynamics.AX.Application.DictEnum dictEnum = (Dynamics.AX.Application.DictEnum)new Dynamics.AX.Application.DictEnum(dictField.enumId()).VerifyKernelClass();
 								int i = 0;
 
 								for (i = 0; i < dictEnum.values(); i++)
@@ -1585,12 +1577,10 @@ namespace Dynamics.AX.Application
 				}
 
 				Dynamics.AX.Application.BBGLookupDataContract lookupDataContract = new Dynamics.AX.Application.BBGLookupDataContract();
-				string lookupDataContractJson = "";
 				lookupDataContract.ColumnKey(_sColumnKeyB);
 				lookupDataContract.ControlGuid(m_sGuid);
 				lookupDataContract.LookupValue(_sLookupValueB);
-				lookupDataContractJson = Dynamics.AX.Application.FormJsonSerializer.serializeClass(lookupDataContract);
-				string returnResult = lookupDataContractJson;
+				string returnResult = Dynamics.AX.Application.FormJsonSerializer.serializeClass(lookupDataContract);
 				if (spr_lookup != null)
 				{
 					xppPrePostArgs.setArg("_sClientIdB", _sClientIdB);
