@@ -75,13 +75,13 @@ namespace Dynamics.AX.Application
         public string DataSource(string _value) => this.DataSource(_value, false);
         public BBGHierarchicalRecursiveBuild HierarchicalRecursiveBuild() => this.HierarchicalRecursiveBuild(default, true);
         public BBGHierarchicalRecursiveBuild HierarchicalRecursiveBuild(BBGHierarchicalRecursiveBuild _value) => this.HierarchicalRecursiveBuild(_value, false);
-        public Microsoft.Dynamics.Ax.Xpp.List Columns() => this.Columns(default, true);
-        public Microsoft.Dynamics.Ax.Xpp.List Columns(Microsoft.Dynamics.Ax.Xpp.List _value) => this.Columns(_value, false);
+        public List Columns() => this.Columns(default, true);
+        public List Columns(List _value) => this.Columns(_value, false);
     }
     public partial class BBGColumnDataContract
     {
-        public Microsoft.Dynamics.Ax.Xpp.List EnumList() => this.EnumList(default, true);
-        public Microsoft.Dynamics.Ax.Xpp.List EnumList(Microsoft.Dynamics.Ax.Xpp.List _value) => this.EnumList(_value, false);
+        public List EnumList() => this.EnumList(default, true);
+        public List EnumList(List _value) => this.EnumList(_value, false);
         public int SortOrder() => this.SortOrder(default, true);
         public int SortOrder(int _value) => this.SortOrder(_value, false);
         public int Ordinal() => this.Ordinal(default, true);
